@@ -1,0 +1,19 @@
+using System.Runtime.InteropServices;
+using UnityEngine;
+
+#if UNITY_ANDROID
+public class AppVersion : ScriptableObject
+{
+}
+#else
+//## dev
+public class AppVersion : ScriptableObject
+{
+    [DllImport("__Internal", CharSet = CharSet.Ansi)]
+    private static extern System.IntPtr AppVersionNativeGetCurrentVersionString();
+
+    [DllImport("__Internal", CharSet = CharSet.Ansi)]
+    private static extern System.IntPtr AppVersionNativeGetCurrentBuildString();
+}
+//##endif
+#endif

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// 伤害接受点.
+/// </summary>
+public class DamageMessageReciever : MessageReciever
+{
+}

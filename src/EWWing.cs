@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// 翅膀类.
+/// </summary>
+public class EWWing : EWEquipmentsBase
+{
+}

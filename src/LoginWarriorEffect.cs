@@ -1,0 +1,9 @@
+/*
+ * Warrior login effect inheriting all base hooks without overriding any.
+ */
+using UnityEngine;
+
+public class LoginWarriorEffect : LoginCharEffect
+{
+
+}

@@ -1,0 +1,21 @@
+/*
+ * Holds side blur settings and also runs in edit mode; SideBlurPostEffect reads HitBlurSpread,
+ * default 0.06, as its first pass's _BlurSize.
+ */
+using UnityEngine;
+
+[AddComponentMenu("Helios/PostProcess/SideBlurPostEffectSettings")]
+[ExecuteInEditMode]
+public class SideBlurPostEffectSettings : PostEffectSettings
+{
+    public float HitBlurSpread = 0.06f;
+    public float VerticalOffset;
+
+    public override void Clone( PostEffectSettings other )
+    {
+    }
+
+    public override void Blend( PostEffectSettings fromSettings, PostEffectSettings toSettings, float lerpTime )
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class UpgradeEffect : MonoBehaviour
+{
+    public virtual void SetGrade(int grade)
+    {
+    }
+}

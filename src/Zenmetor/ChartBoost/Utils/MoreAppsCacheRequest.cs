@@ -1,0 +1,11 @@
+/*
+ * A cache request for the More Apps page, usable wherever an ICacheRequest is expected.
+ */
+namespace Zenmetor.ChartBoost.Utils
+{
+    public class MoreAppsCacheRequest : ICacheRequest
+    {
+        #region ICacheRequest implementation
+        #endregion
+    }
+}

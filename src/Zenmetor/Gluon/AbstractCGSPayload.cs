@@ -1,0 +1,9 @@
+namespace zenmetor.Gluon
+{
+	public abstract class AbstractCGSPayload : IJsonSerializable
+	{
+		protected AbstractCGSPayload()
+		{
+		}
+	}
+}

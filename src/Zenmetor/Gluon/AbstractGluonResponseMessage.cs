@@ -1,0 +1,42 @@
+namespace zenmetor.Gluon
+{
+	public abstract class AbstractGluonResponseMessage : AbstractGluonMessage
+	{
+		private GluonResponseStatus _status;
+		private ErrorType _errorType;
+		private string _description;
+		private ErrorAction _action;
+		
+		protected AbstractGluonResponseMessage()
+		{
+		}
+		
+		public GluonResponseStatus status
+		{
+			set
+			{
+			}
+		}
+		
+		public ErrorType errorType
+		{
+			set
+			{
+			}
+		}
+		
+		public string description
+		{
+			set
+			{
+			}
+		}
+		
+		public ErrorAction action
+		{
+			set
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,9 @@
+using zenmetor.Utility;
+
+namespace zenmetor.Gluon
+{
+    public class ClaimQueuedItemsRollbackResponse : AbstractGluonResponseMessage 
+    {
+		public ClaimQueuedItemsRollbackResponse (  ) { }
+	}
+}

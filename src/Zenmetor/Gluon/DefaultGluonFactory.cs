@@ -1,0 +1,9 @@
+namespace zenmetor.Gluon
+{
+	public class DefaultGluonFactory: GluonFactory
+	{
+		public DefaultGluonFactory ()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace zenmetor.Gluon
+{
+	public class DeleteDocumentByIdResponse : AbstractGluonResponseMessage
+	{
+		public DeleteDocumentByIdResponse()
+		{
+		}
+	}
+}

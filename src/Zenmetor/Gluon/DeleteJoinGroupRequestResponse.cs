@@ -1,0 +1,17 @@
+namespace zenmetor.Gluon
+{
+    public class DeleteJoinGroupRequestResponse : AbstractGluonResponseMessage
+    {
+        private string requestId_TypeInfo;
+        public DeleteJoinGroupRequestResponse()
+        {
+        }
+
+        public string requestId
+        {
+            set
+            {
+            }
+        }
+    }
+}

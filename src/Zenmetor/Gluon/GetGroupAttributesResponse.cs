@@ -1,0 +1,35 @@
+namespace zenmetor.Gluon
+{
+	using System.Collections.Generic;
+
+    public class GetGroupAttributesResponse : AbstractGluonResponseMessage
+    {
+        private string groupName_TypeInfo;
+        private string groupType_TypeInfo;
+        private List<GroupAttribute> attributes_TypeInfo;
+        public GetGroupAttributesResponse()
+        {
+        }
+
+        public string groupName
+        {
+            set
+            {
+            }
+        }
+
+        public string groupType
+        {
+            set
+            {
+            }
+        }
+
+        public List<GroupAttribute> attributes
+        {
+            set
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace zenmetor.Gluon
+{
+	public class GetJoinedRoomsRequest : AbstractGluonMessage
+	{
+		public GetJoinedRoomsRequest()
+		{
+		}
+		
+		public GetJoinedRoomsRequest(string passthrough)
+		{
+		}
+	}
+}

@@ -1,0 +1,43 @@
+namespace zenmetor.Gluon
+{
+	using System.Collections.Generic;
+
+    public class GetMyGroupMemberAttributesRequest : AbstractGluonMessage
+    {
+        private string groupName_TypeInfo;
+        private string groupType_TypeInfo;
+        private List<string> attributeNames_TypeInfo;
+        public GetMyGroupMemberAttributesRequest(string groupName, string groupType, List<string> attributeNames)
+        {
+        }
+
+        public GetMyGroupMemberAttributesRequest(string groupName, string groupType, List<string> attributeNames, string passthrough)
+        {
+        }
+
+        public GetMyGroupMemberAttributesRequest()
+        {
+        }
+
+        public string groupName
+        {
+            set
+            {
+            }
+        }
+
+        public string groupType
+        {
+            set
+            {
+            }
+        }
+
+        public List<string> attributeNames
+        {
+            set
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace zenmetor.Gluon
+{
+    public class RankedLeaderboardEntry : LeaderboardEntry
+    {
+        private long m_entryValueRank;
+
+        public RankedLeaderboardEntry()
+        {
+        }
+
+        public long entryValueRank
+        {
+            set {}
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using zenmetor.Gluon;
+
+namespace zenmetor.Gluon
+{
+	public class SendJoinGroupInviteRequest : AbstractGluonMessage
+	{
+		private string _groupName;
+		private string _groupType;
+		private string _playerId;
+
+		public SendJoinGroupInviteRequest(string groupName, string groupType, string playerId) {}
+		public SendJoinGroupInviteRequest(string groupName, string groupType, string playerId, string passthrough) {}
+
+		public string groupName { set{} }
+		public string groupType { set{} }
+		public string playerId { set{} }
+	}
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace zenmetor.Gluon
+{
+	public class SetAttributesForPlayersResponse: AbstractGluonResponseMessage
+	{
+		private List<PlayerAndAttributes> _playerAndAttributes;
+		
+		public SetAttributesForPlayersResponse ()
+		{
+		}
+
+
+public List<PlayerAndAttributes> playerAndAttributes 
+{
+    set
+    {
+    }
+}
+	}
+}

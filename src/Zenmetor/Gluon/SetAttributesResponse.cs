@@ -1,0 +1,20 @@
+namespace zenmetor.Gluon
+{
+	public class SetAttributesResponse: AbstractGluonResponseMessage
+	{
+		private PlayerInfo _playerInfo;
+		
+		public SetAttributesResponse ()
+		{
+		}
+
+
+public PlayerInfo playerInfo 
+{
+    set
+    {
+    }
+}
+
+	}
+}

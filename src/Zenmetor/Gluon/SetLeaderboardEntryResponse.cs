@@ -1,0 +1,16 @@
+namespace zenmetor.Gluon
+{
+    public class SetLeaderboardEntryResponse : AbstractGluonResponseMessage
+    {
+        private string m_leaderboardName;
+
+        public SetLeaderboardEntryResponse()
+        {
+        }
+
+        public string leaderboardName
+        {
+            set {}
+        }
+    }
+}

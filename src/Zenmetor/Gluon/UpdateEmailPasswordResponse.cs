@@ -1,0 +1,9 @@
+namespace zenmetor.Gluon
+{
+	public class UpdateEmailPasswordResponse: AbstractGluonResponseMessage
+	{
+		public UpdateEmailPasswordResponse ()
+		{
+		}
+	}
+}

@@ -1,0 +1,18 @@
+namespace zenmetor.Telbeto
+{
+    public class DeleteAllAttributesResponse : AbstractTelbetoResponseMessage
+    {
+        private PlayerInfo _playerInfo;
+
+        public DeleteAllAttributesResponse()
+        {
+        }
+
+        public PlayerInfo playerInfo
+        {
+            set
+            {
+            }
+        }
+    }   
+}

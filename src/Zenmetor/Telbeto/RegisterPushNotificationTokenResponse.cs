@@ -1,0 +1,9 @@
+namespace zenmetor.Telbeto
+{
+    public class RegisterPushNotificationTokenResponse : AbstractTelbetoResponseMessage
+    {
+        public RegisterPushNotificationTokenResponse()
+        {
+        }
+    }
+}
