@@ -31,12 +31,12 @@ namespace CoreLib.Serialization
         {
             long pos = writer.BaseStream.Position;
 
-            // [0 ... 3]  Document Size
-            writer.Write(0);
-
             Hashtable table = obj as Hashtable;
             if (table != null)
             {
+                // [0 ... 3]  Document Size
+                writer.Write(0);
+
                 IDictionaryEnumerator enumerator = table.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
@@ -240,7 +240,7 @@ namespace CoreLib.Serialization
         private void SerializeUTCDate(DateTime date, BinaryWriter writer)
         {
             long ticks = date.ToUniversalTime().Ticks / TimeSpan.TicksPerMillisecond;
-            ticks -= 62135636400000;
+            ticks -= 62135596800000;
             writer.Write(ticks);
         }
         #endregion
