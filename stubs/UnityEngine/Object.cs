@@ -54,6 +54,14 @@ namespace UnityEngine
 					if (c is T t && !c.destroyed) return t;
 			return null;
 		}
+		public static T[] FindObjectsOfType<T>() where T : Object
+		{
+			List<T> list = new List<T>();
+			foreach (GameObject go in PlayerLoop.objects.ToArray())
+				foreach (Component c in go.components)
+					if (c is T t && !c.destroyed) list.Add(t);
+			return list.ToArray();
+		}
 		protected virtual void OnDestroyed() { }
 		internal void MarkDestroyed() { destroyed = true; OnDestroyed(); }
 	}

@@ -3,7 +3,7 @@
  */
 namespace Zenmetor.Platform
 {
-  using System.Runtime.InteropServices;
+  using global::System.Runtime.InteropServices;
 
   /// <summary>
   /// This static class is for sending log messages to the platform's console.

@@ -7,8 +7,8 @@
  * that id.
  */
 namespace Zenmetor.Platform {      
-  using System;
-  using System.Runtime.InteropServices;
+  using global::System;
+  using global::System.Runtime.InteropServices;
         
   public static class Networking {    
 
