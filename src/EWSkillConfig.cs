@@ -86,3 +86,7 @@ public class EWPassiveSkill
 	{
 	}
 }
+
+public class EWSkillConfig
+{
+}

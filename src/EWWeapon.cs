@@ -51,3 +51,10 @@ public class MODEL_LIST
     //模型.
     public GameObject _model;
 }
+
+public class EWWeapon : EWEquipmentsBase
+{
+	public enum WEAPON_HIT_TYPE
+	{
+	}
+}

@@ -308,7 +308,7 @@ public class GluonCGSManager
     {
     }
 
-    private void receiveMessage(zenmetor.Gluon.CustomGameServerMessageMessage msg)
+    private void receiveMessage(zenmetor.Gluon.Game.CustomGameServerMessageMessage msg)
     {
     }
 }

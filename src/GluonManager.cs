@@ -20,6 +20,7 @@ using zenmetor.Gluon;
 using zenmetor.Utils.ZenmetorSoft;
 using hg4auth;
 using ExitGames.Client.Photon;
+using zenmetor.Gluon.Game;
 
 public partial class GluonManager : MonoBehaviour 
 {

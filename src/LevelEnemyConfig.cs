@@ -47,3 +47,9 @@ public class TriggerEnemyConfigMapping
     /// </summary>
     public EnemyConfig[] Configs;
 }
+
+[Serializable]
+public class LevelEnemyConfig
+{
+	public EnemyConfig[] configs;
+}

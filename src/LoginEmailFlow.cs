@@ -1,6 +1,7 @@
 using zenmetor.Gluon;
 using fastJSON;
 using UnityEngine;
+using zenmetor.Telbeto;
 
 
 //

@@ -1,5 +1,6 @@
 using zenmetor.Gluon;
 using fastJSON;
+using zenmetor.Telbeto;
 
 
 //

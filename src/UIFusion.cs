@@ -280,14 +280,14 @@ public class UIFusion : MonoBehaviour
     }
 
     /// <summary>
-    /// Both response handlers take a zenmetor.Gluon.CustomGameServerMessageMessage; this one
+    /// Both response handlers take a zenmetor.Gluon.Game.CustomGameServerMessageMessage; this one
     /// belongs to the _tutorial request path and the next one to the normal path.
     /// </summary>
-    private void OnFusionResponse_tutorial(zenmetor.Gluon.CustomGameServerMessageMessage cgsmm)
+    private void OnFusionResponse_tutorial(zenmetor.Gluon.Game.CustomGameServerMessageMessage cgsmm)
     {
     }
 
-    private void OnFusionResponse(zenmetor.Gluon.CustomGameServerMessageMessage cgsmm)
+    private void OnFusionResponse(zenmetor.Gluon.Game.CustomGameServerMessageMessage cgsmm)
     {
     }
 

@@ -10,6 +10,7 @@ using UnityEngine;
 using System.Collections;
 using zenmetor.Gluon;
 using System.Text;
+using zenmetor.Gluon.Game;
 
 public class UIInsertRune : MonoBehaviour {
 	public UITexture			baseIcon;

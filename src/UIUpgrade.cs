@@ -1,5 +1,6 @@
 using zenmetor.Telbeto;
 using UnityEngine;
+using zenmetor.Gluon.Game;
 
 public class UIUpgrade : MonoBehaviour
 {

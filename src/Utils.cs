@@ -22,7 +22,7 @@ public static partial class Utils
     /// </summary>
     private class CGSMMData
 	{
-        private zenmetor.Gluon.CustomGameServerMessageMessage.OnResponse customDelegate;
+        private zenmetor.Gluon.Game.CustomGameServerMessageMessage.OnResponse customDelegate;
 		
 		private string messageType;
 		
@@ -34,11 +34,11 @@ public static partial class Utils
 		{
 		}
 		
-		public CGSMMData(zenmetor.Gluon.CustomGameServerMessageMessage.OnResponse deleg, string msgType, bool activeKontagent, string op)
+		public CGSMMData(zenmetor.Gluon.Game.CustomGameServerMessageMessage.OnResponse deleg, string msgType, bool activeKontagent, string op)
 		{
 		}
 		
-		public void OnCGSResponse(zenmetor.Gluon.CustomGameServerMessageMessage cgsmm)
+		public void OnCGSResponse(zenmetor.Gluon.Game.CustomGameServerMessageMessage cgsmm)
 		{
 		}
 		

@@ -6,8 +6,16 @@ namespace zenmetor.Gluon
 		private ErrorType _errorType;
 		private string _description;
 		private ErrorAction _action;
+
+		public bool success;
+
+		public string error;
 		
 		protected AbstractGluonResponseMessage()
+		{
+		}
+
+		public virtual void FromRaw(object raw, bool strict)
 		{
 		}
 		

@@ -1,4 +1,5 @@
 using zenmetor.Utility;
+using zenmetor.Telbeto;
 
 namespace zenmetor.Gluon
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using zenmetor.Utility;
+using zenmetor.Telbeto;
 
 namespace zenmetor.Gluon
 {

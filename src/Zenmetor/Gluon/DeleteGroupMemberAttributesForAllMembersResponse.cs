@@ -1,3 +1,4 @@
+using zenmetor.Telbeto;
 namespace zenmetor.Gluon
 {
 	using System.Collections.Generic;

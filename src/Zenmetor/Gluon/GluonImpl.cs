@@ -4,6 +4,7 @@ using zenmetor.Platform;
 using zenmetor.Platform.Diagnostics;
 using System;
 using System.Collections.Generic;
+using zenmetor.Telbeto;
 
 namespace zenmetor.Gluon
 {

@@ -1,4 +1,5 @@
 using System;
+using zenmetor.Telbeto;
 
 namespace zenmetor.Gluon
 {

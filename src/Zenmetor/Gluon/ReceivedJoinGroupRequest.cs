@@ -1,5 +1,6 @@
 using System;
 using GluonCommon.Xwebsocket;
+using zenmetor.Telbeto;
 
 namespace zenmetor.Gluon
 {

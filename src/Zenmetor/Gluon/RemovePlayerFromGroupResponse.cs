@@ -1,4 +1,5 @@
 using zenmetor.Gluon;
+using zenmetor.Telbeto;
 
 namespace zenmetor.Gluon
 {

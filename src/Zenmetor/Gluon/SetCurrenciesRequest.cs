@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using zenmetor.Telbeto;
 
 
 namespace zenmetor.Gluon

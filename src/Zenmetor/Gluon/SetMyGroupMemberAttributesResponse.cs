@@ -1,3 +1,4 @@
+using zenmetor.Telbeto;
 namespace zenmetor.Gluon
 {
     public class SetMyGroupMemberAttributesResponse : AbstractGluonResponseMessage

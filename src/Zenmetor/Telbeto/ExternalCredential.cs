@@ -1,3 +1,4 @@
+using zenmetor.Gluon;
 namespace zenmetor.Telbeto
 {
     public class ExternalCredential

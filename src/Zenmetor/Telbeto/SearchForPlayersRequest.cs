@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using zenmetor.Gluon;
 
 namespace zenmetor.Telbeto
 {

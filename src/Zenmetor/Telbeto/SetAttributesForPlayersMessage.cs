@@ -1,4 +1,5 @@
 using CoreLib;
+using zenmetor.Gluon;
 
 namespace zenmetor.Telbeto
 {

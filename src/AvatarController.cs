@@ -1,0 +1,6 @@
+public class AvatarController
+{
+	public enum AnimType
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class BornPoint : MonoBehaviour
+{
+	public enum EnemyType
+	{
+	}
+}

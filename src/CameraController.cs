@@ -1,0 +1,6 @@
+public class CameraController
+{
+	public enum CameraMode
+	{
+	}
+}

@@ -1,0 +1,6 @@
+public class EWCommand
+{
+	public enum CMD
+	{
+	}
+}

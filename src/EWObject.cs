@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class EWObject : MonoBehaviour
+{
+	protected virtual void Awake()
+	{
+	}
+}

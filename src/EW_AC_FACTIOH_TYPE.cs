@@ -1,0 +1,3 @@
+public enum EW_AC_FACTIOH_TYPE
+{
+}

@@ -1,0 +1,3 @@
+public enum EW_All_ANI_ENUM
+{
+}

@@ -1,0 +1,3 @@
+public enum EW_EFFECT_EVENT_POS
+{
+}

@@ -1,0 +1,3 @@
+public enum EW_ELITE_TYPE
+{
+}

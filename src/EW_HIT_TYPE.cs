@@ -1,0 +1,3 @@
+public enum EW_HIT_TYPE
+{
+}

@@ -1,0 +1,3 @@
+public enum EW_PASSIVE_SKILL_TYPE
+{
+}

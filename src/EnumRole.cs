@@ -1,0 +1,4 @@
+public enum EnumRole
+{
+	er_MAGE
+}

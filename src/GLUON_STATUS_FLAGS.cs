@@ -1,0 +1,3 @@
+public enum GLUON_STATUS_FLAGS
+{
+}

@@ -1,0 +1,6 @@
+public class Gesture
+{
+	public class GestureData
+	{
+	}
+}

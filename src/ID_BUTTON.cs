@@ -1,0 +1,4 @@
+public enum ID_BUTTON
+{
+	IB_OK
+}

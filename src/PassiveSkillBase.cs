@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class PassiveSkillBase : MonoBehaviour
+{
+	protected virtual void OnInit()
+	{
+	}
+}

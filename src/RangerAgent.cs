@@ -1,0 +1,6 @@
+public class RangerAgent
+{
+	public class FirePort
+	{
+	}
+}

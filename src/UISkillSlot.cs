@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class UISkillSlot : MonoBehaviour
+{
+	protected virtual void OnDrop(GameObject go)
+	{
+	}
+}

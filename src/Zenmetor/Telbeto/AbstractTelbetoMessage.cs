@@ -1,0 +1,8 @@
+using zenmetor.Gluon;
+
+namespace zenmetor.Telbeto
+{
+	public abstract class AbstractTelbetoMessage : AbstractGluonMessage
+	{
+	}
+}
