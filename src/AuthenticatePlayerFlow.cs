@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using zenmetor.Gluon;
 using fastJSON;
 using UnityEngine;
+using zenmetor.Gluon.Game;
+using zenmetor.Telbeto;
 
 public class AuthenticatePlayerFlow
 {

@@ -21,6 +21,7 @@ using zenmetor.Utils.ZenmetorSoft;
 using hg4auth;
 using ExitGames.Client.Photon;
 using zenmetor.Gluon.Game;
+using DeleteAllAttributesMessage = zenmetor.Telbeto.DeleteAllAttributesMessage;
 
 public partial class GluonManager : MonoBehaviour 
 {

@@ -2,6 +2,7 @@ using zenmetor.Gluon;
 using fastJSON;
 using UnityEngine;
 using zenmetor.Telbeto;
+using zenmetor.Gluon.Game;
 
 
 //

@@ -1,6 +1,7 @@
 using zenmetor.Gluon;
 using fastJSON;
 using zenmetor.Telbeto;
+using zenmetor.Gluon.Game;
 
 
 //

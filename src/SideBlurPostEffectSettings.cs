@@ -10,6 +10,12 @@ public class SideBlurPostEffectSettings : PostEffectSettings
 {
     public float HitBlurSpread = 0.06f;
     public float VerticalOffset;
+    public Vector2 targetAR;
+
+    public override PostEffectSettings CreateInstance()
+    {
+        return new SideBlurPostEffectSettings();
+    }
 
     public override void Clone( PostEffectSettings other )
     {

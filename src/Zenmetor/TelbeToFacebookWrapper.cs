@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using CoreLib;
 using zenmetor.Telbeto;
+using zenmetor.Gluon;
 
 
 namespace Zenmetor
@@ -16,6 +17,14 @@ namespace Zenmetor
 		private static FacebookStatus _status;
 		
 		private Action<bool> externalLoginCallback;
+
+		public string auth { get { return Facebook.AccessToken; } }
+
+		public string id { get { return Facebook.UserID == null ? null : Facebook.UserID.ToString(); } }
+
+		public string name { get { return Facebook.UserName; } }
+
+		public FacebookStatus status { get { return _status; } }
 
 		public void Login(Action<bool> callback){
 			CoreLib.Debug.Log("TelbeToFacebookWrapper Login"); 

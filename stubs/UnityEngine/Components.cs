@@ -110,3 +110,12 @@ namespace UnityEngine
 		public static bool Button(string text) { return pressed == text; }
 	}
 }
+
+namespace UnityEngine
+{
+	public static class SystemInfo
+	{
+		/// <summary>This machine's identifier, kept for the run.</summary>
+		public static string deviceUniqueIdentifier { get; set; } = System.Environment.MachineName + "-" + System.Environment.UserName;
+	}
+}

@@ -19,6 +19,11 @@ namespace Zenmetor.ABTesting
 			
 		}
 
+		public ABTestingResolution Resolve()
+		{
+			return null;
+		}
+
 		private Config config
 		{
 			set

@@ -5,5 +5,13 @@ namespace zenmetor.Gluon
 		public DefaultGluonFactory ()
 		{
 		}
+
+		public Gluon Gluon
+		{
+			get
+			{
+				return GluonImpl.Instance;
+			}
+		}
 	}
 }

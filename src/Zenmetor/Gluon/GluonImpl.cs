@@ -97,6 +97,18 @@ namespace zenmetor.Gluon
 		{
 		}
 
+		internal static GluonImpl Instance
+		{
+			get
+			{
+				if (_instance == null)
+				{
+					_instance = new GluonImpl();
+				}
+				return _instance;
+			}
+		}
+
 		public override void Think()
 		{
 			if (this.authenticatePlayerFlow != null)

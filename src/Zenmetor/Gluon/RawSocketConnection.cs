@@ -13,6 +13,11 @@ namespace zenmetor.Gluon
 		private const int MinBufferSize = 1024;
 		
 		private Socket socket = null;
+
+		public override bool IsConnected()
+		{
+			return socket != null && socket.Connected;
+		}
 		protected DynamicObjectPool<byte[]> bufferPool = null;
 		
 		// header/message receive members

@@ -13,6 +13,11 @@ namespace zenmetor.Gluon
 		private const int MinBufferSize = 1024;
 		
 		private WebSocket socket = null;
+
+		public override bool IsConnected()
+		{
+			return socket != null && socket.State == WebSocketState.Open;
+		}
 		protected DynamicObjectPool<byte[]> bufferPool = null;
 		
 		// outbound message member variables

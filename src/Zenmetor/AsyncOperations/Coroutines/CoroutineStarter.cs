@@ -14,5 +14,10 @@ namespace Zenmetor.AsyncOperations.Coroutines
 
 		public CoroutineStarter () 
 		{}
+
+		public object StartCoroutine(System.Collections.IEnumerator routine)
+		{
+			return null;
+		}
 	}
 }

@@ -12,6 +12,10 @@ namespace Zenmetor.ChartBoost.Utils {
             Location = location;
         }
 
+        public string DebugDescription() {
+            return "Interstitial " + m_location;
+        }
+
         public string Location {
             get {
                 return m_location;

@@ -6,6 +6,10 @@ namespace Zenmetor.ChartBoost.Utils
     public class MoreAppsCacheRequest : ICacheRequest
     {
         #region ICacheRequest implementation
+        public string DebugDescription()
+        {
+            return "MoreApps";
+        }
         #endregion
     }
 }

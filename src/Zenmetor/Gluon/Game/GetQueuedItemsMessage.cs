@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace zenmetor.Gluon.Game
 {
 	public class GetQueuedItemsMessage : GluonMessage<GetQueuedItemsRequest, GetQueuedItemsResponse>
@@ -24,6 +26,18 @@ namespace zenmetor.Gluon.Game
 			if (this.onResponse != null)
 			{
 				this.onResponse(this);
+			}
+		}
+
+		public List<GetQueuedItemsMessage.Item> _items = new List<GetQueuedItemsMessage.Item>();
+
+		public class Item
+		{
+			public GetQueuedItemsMessage.Item.Payload _payload;
+
+			public class Payload
+			{
+				public string _value;
 			}
 		}
 

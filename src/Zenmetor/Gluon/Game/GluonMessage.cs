@@ -21,6 +21,10 @@ namespace zenmetor.Gluon.Game
 
 		protected object _mutex;
 
+		public int status_code;
+
+		public string status_message;
+
 		public Request request
 		{
 			set

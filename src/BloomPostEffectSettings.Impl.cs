@@ -1,0 +1,7 @@
+public partial class BloomPostEffectSettings
+{
+	public override PostEffectSettings CreateInstance()
+	{
+		return new BloomPostEffectSettings();
+	}
+}

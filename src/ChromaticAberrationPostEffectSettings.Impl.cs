@@ -1,0 +1,7 @@
+public partial class ChromaticAberrationPostEffectSettings
+{
+	public override PostEffectSettings CreateInstance()
+	{
+		return new ChromaticAberrationPostEffectSettings();
+	}
+}

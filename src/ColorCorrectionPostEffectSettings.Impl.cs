@@ -1,0 +1,7 @@
+public partial class ColorCorrectionPostEffectSettings
+{
+	public override PostEffectSettings CreateInstance()
+	{
+		return new ColorCorrectionPostEffectSettings();
+	}
+}

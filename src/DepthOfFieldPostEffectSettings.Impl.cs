@@ -1,0 +1,7 @@
+public partial class DepthOfFieldPostEffectSettings
+{
+	public override PostEffectSettings CreateInstance()
+	{
+		return new DepthOfFieldPostEffectSettings();
+	}
+}

@@ -1,0 +1,6 @@
+public class EWPlayerInfo
+{
+	public enum EquipmentIdx
+	{
+	}
+}

@@ -1,0 +1,9 @@
+public class FriendManager
+{
+	private Mailbox _mailbox;
+
+	public FriendManager(Mailbox mailbox)
+	{
+		_mailbox = mailbox;
+	}
+}

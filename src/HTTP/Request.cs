@@ -1,0 +1,6 @@
+namespace HTTP
+{
+	public class Request
+	{
+	}
+}

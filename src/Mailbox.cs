@@ -1,0 +1,10 @@
+public class Mailbox
+{
+	public void SetMessageTypeHandler(MessageType type, System.Action handler)
+	{
+	}
+
+	public void CleanMailbox()
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Zenmetor.ABTesting
+{
+	public class Parameters
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Zenmetor.AssetBundles
+{
+	public class IndexInfo
+	{
+		public class Resolver
+		{
+		}
+	}
+}

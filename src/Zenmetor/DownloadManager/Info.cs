@@ -1,0 +1,6 @@
+namespace Zenmetor.DownloadManager
+{
+	public class Info
+	{
+	}
+}

@@ -1,0 +1,4 @@
+namespace Zenmetor.DownloadManager
+{
+	public delegate void OnDownloadCallbackType(Info info);
+}

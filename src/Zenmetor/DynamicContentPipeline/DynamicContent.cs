@@ -1,0 +1,9 @@
+namespace Zenmetor.DynamicContentPipeline
+{
+	public class DynamicContent
+	{
+		public class Impl : UnityEngine.MonoBehaviour
+		{
+		}
+	}
+}

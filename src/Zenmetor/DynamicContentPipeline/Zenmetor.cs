@@ -1,0 +1,6 @@
+namespace Zenmetor.DynamicContentPipeline.Zenmetor
+{
+	internal static class Namespace
+	{
+	}
+}

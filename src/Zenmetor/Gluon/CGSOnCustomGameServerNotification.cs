@@ -1,0 +1,7 @@
+namespace zenmetor.Gluon
+{
+	public class CGSOnCustomGameServerNotification
+	{
+		public object payload;
+	}
+}

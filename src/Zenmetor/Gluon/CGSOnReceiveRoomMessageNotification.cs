@@ -1,0 +1,6 @@
+namespace zenmetor.Gluon
+{
+	public class CGSOnReceiveRoomMessageNotification
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace zenmetor.Gluon.Game
+{
+	public enum AttributeEnumType
+	{
+		INTEGER,
+		MIXED_TEXT
+	}
+}

@@ -1,0 +1,7 @@
+namespace zenmetor.Gluon.Game
+{
+	public enum AttributeKind
+	{
+		PLAYER
+	}
+}

@@ -1,0 +1,8 @@
+namespace zenmetor.Gluon.Game
+{
+	public enum Scope
+	{
+		ME,
+		const_SELF
+	}
+}

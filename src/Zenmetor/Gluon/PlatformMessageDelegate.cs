@@ -1,0 +1,4 @@
+namespace zenmetor.Gluon
+{
+	public delegate void PlatformMessageDelegate(object message);
+}

@@ -1,0 +1,6 @@
+namespace Zenmetor.Logging.Internal
+{
+	public class Logger
+	{
+	}
+}
