@@ -1,0 +1,9 @@
+/*
+ * The player's credentials for the game servers.
+ */
+public class SmartFoxNetworkHandler
+{
+	public static string Username;
+
+	public static string Sid;
+}
