@@ -11,11 +11,6 @@ public class LoggerSingleton<T> where T : LoggerSingleton<T>
 		UnityEngine.Debug.Log("[" + channel + "] " + message);
 	}
 
-	public static void Warning(string message)
-	{
-		UnityEngine.Debug.LogWarning("[" + channel + "] " + message);
-	}
-
 	public static void Error(string message)
 	{
 		UnityEngine.Debug.LogError("[" + channel + "] " + message);
