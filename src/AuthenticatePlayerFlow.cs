@@ -74,6 +74,50 @@ public class AuthenticatePlayerFlow
 	{
 	}
 
+	public delegate void OnAuthenticatePlayerCompleteDelegate(bool success);
+
+	private OnAuthenticatePlayerCompleteDelegate onComplete;
+	private bool registering;
+	private System.Action onFinished;
+	private bool callFinished;
+
+	public AuthPlayerInfo player;
+
+	public AuthenticatePlayerFlow(OnAuthenticatePlayerCompleteDelegate onComplete, bool registering)
+	{
+		this.onComplete = onComplete;
+		this.registering = registering;
+	}
+
+	public AuthenticatePlayerFlow(OnAuthenticatePlayerCompleteDelegate onComplete, bool registering, System.Action onFinished, bool callFinished)
+		: this(onComplete, registering)
+	{
+		this.onFinished = onFinished;
+		this.callFinished = callFinished;
+	}
+
+	public AuthenticatePlayerFlow(OnChangedNickName onChange)
+	{
+		this.onChangedNickname = onChange;
+	}
+
+	public void StartFlow()
+	{
+	}
+
+	public void Think()
+	{
+	}
+
+	public void RegisterFacebookPlayer(LoginFacebookFlow.OnFacebookLoginCompleteDelegate onRegistered)
+	{
+	}
+
+	public void ChangeNickName(string currentName, string proposedName, float timeout)
+	{
+		this.ChangeNickName(currentName, proposedName, this.onChangedNickname, timeout);
+	}
+
 
 	// stores a proposed new user name for later authentication
 	

@@ -6,4 +6,8 @@ public class FriendManager
 	{
 		_mailbox = mailbox;
 	}
+
+	public void RefreshFriendsList()
+	{
+	}
 }

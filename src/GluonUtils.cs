@@ -8,4 +8,6 @@ public class GluonUtils {
 
     public static int[] _timerSpliter = null;
 
+    public const int CHECK_SAVE = 1;
+
 }

@@ -24,4 +24,9 @@ public class LoginCharEffect : MonoBehaviour
 	{
 
 	}
+
+	public virtual void ShowEffectControl(bool show)
+	{
+
+	}
 }

@@ -32,12 +32,21 @@ public class LoginEmailFlow
 	// login AND reconnect time.
 	//
 	public delegate void OnEmailLoginCompleteDelegate(bool success);
+	public delegate void OnEmailPlayerCompleteDelegate(ErrorType error, EmailPlayerInfo playerInfo);
+
+	public ErrorType error;
+	public EmailPlayerInfo playerInfo;
 
 	
 	// Construction
 	
 	public LoginEmailFlow()
 	{
+	}
+
+	public LoginEmailFlow(OnEmailLoginCompleteDelegate onComplete)
+	{
+		this.onEmailLoginComplete = onComplete;
 	}
 	
 	private void TriggerCallersLoginDelegate(bool success)
@@ -61,5 +70,11 @@ public class LoginEmailFlow
 	
 	public void RegisterEmailPlayer(string email, string password, OnEmailLoginCompleteDelegate oEA)
 	{
+	}
+
+	public ErrorType RegisterEmailPlayer(string email, string password, out string errorDescription, OnEmailPlayerCompleteDelegate onRegistered)
+	{
+		errorDescription = null;
+		return ErrorType.NONE;
 	}
 }

@@ -29,6 +29,11 @@ public class LoginFacebookFlow
 	
 	private bool registering= false;
 	private FacebookWrapper facebook= null;
+
+	public AuthPlayerInfo player;
+	public ErrorType error;
+	public PlayerInfoPersonalized fbPlayernfo;
+	public AuthPlayerInfo authPlayerInfo;
 	
 	
 	// caller takes responsibility via two properties into the class for obtaning results of
@@ -36,7 +41,7 @@ public class LoginFacebookFlow
 	// delegate. Authentication on Zenmetor's services is all or none in our server implementation, at
 	// login AND reconnect time.
 	//
-	public delegate void OnFacebookLoginCompleteDelegate(bool success);
+	public delegate void OnFacebookLoginCompleteDelegate(ErrorType error, PlayerInfoPersonalized playerInfo, AuthPlayerInfo authPlayerInfo);
 
 
 	// Construction

@@ -119,3 +119,17 @@ namespace UnityEngine
 		public static string deviceUniqueIdentifier { get; set; } = System.Environment.MachineName + "-" + System.Environment.UserName;
 	}
 }
+
+namespace UnityEngine
+{
+	/// <summary>An HTTP GET that starts when the object is made; its answer is not kept.</summary>
+	public class WWW
+	{
+		private static readonly System.Net.Http.HttpClient client = new System.Net.Http.HttpClient();
+
+		public WWW(string url)
+		{
+			client.GetAsync(url).ContinueWith(t => { if (t.IsFaulted) Debug.LogWarning("WWW " + url + ": " + t.Exception.InnerException.Message); });
+		}
+	}
+}

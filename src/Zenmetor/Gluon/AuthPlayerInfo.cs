@@ -2,5 +2,6 @@ namespace zenmetor.Gluon
 {
 	public class AuthPlayerInfo
 	{
+		public bool loggedIn;
 	}
 }

@@ -19,11 +19,22 @@ namespace zenmetor.Gluon
             objects = new Queue<T>();
         }
 
+        public T GetObject()
+        {
+            lock (objects)
+            {
+                return objects.Count > 0 ? objects.Dequeue() : null;
+            }
+        }
+
         public void ReturnObject(T obj)
         {
             if (obj != null)
             {
-                objects.Enqueue(obj);
+                lock (objects)
+                {
+                    objects.Enqueue(obj);
+                }
             }
 		}
 	}

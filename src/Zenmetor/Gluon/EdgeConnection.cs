@@ -10,6 +10,7 @@ using System.Net.NetworkInformation;
 
 using System.IO;
 using System.Threading;
+using Zenmetor.Gluon;
 
 namespace zenmetor.Gluon
 {
@@ -475,6 +476,11 @@ namespace zenmetor.Gluon
                 onLogMessageDelegate(message, LogLevel.Debug);
         }
 
+        protected void log_wireshark_debug_messageparsing(String message)
+        {
+            log(LogLevel.Debug, message);
+        }
+
         protected void log_info(String message)
         {
             if (onLogMessageDelegate != null)
@@ -647,6 +653,11 @@ namespace zenmetor.Gluon
 
         static EdgeMessageTypes()
         {
+        }
+
+        public static Object Deserialize(byte[] buffer, int offset, int count)
+        {
+            return null;
         }
 
         private static void AddType(EdgeMessageType code, System.Type type)

@@ -1,5 +1,6 @@
 using System;
 using zenmetor.Platform.Diagnostics;
+using zenmetor.Gluon.Game;
 
 namespace zenmetor.Gluon
 {
@@ -43,7 +44,7 @@ namespace zenmetor.Gluon
 		public static void PrintAndCount(string message)
 		{
 			Print(message, true);
-			Diagnostics.Counter(message);
+			zenmetor.Platform.Diagnostics.Diagnostics.Counter(message);
 		}
 
 		public static void Warning(string message, bool important)
@@ -66,6 +67,25 @@ namespace zenmetor.Gluon
 		}
 
 		protected void RemoveAllInstanceMessages()
+		{
+		}
+
+		public void Init(GluonClient.OnLogMessageDelegate onLogMessage, GluonClient.OnExceptionDelegate onException)
+		{
+			this.InitGluon(null, null, onLogMessage, null, onException);
+		}
+
+		public abstract void Login(string loginId, string password, Action<bool> onLogin);
+
+		public void SendAttributeRequestWithCallback(GetAttributesMessage message, Action<GetAttributesMessage> callback)
+		{
+		}
+
+		public void SendAttributeRequestWithCallback(SetAttributesMessage message, Action<SetAttributesMessage> callback)
+		{
+		}
+
+		public void SendUnreliableToCustomGameServerWithCallback(CustomGameServerMessage message)
 		{
 		}
 

@@ -63,6 +63,23 @@ namespace zenmetor.Gluon
 		
 		public delegate void OnMessageDelegate(object message);
 		
+		public delegate void DisconnectedDelegateWithDescription(DisconnectReason reason, string description);
+		private GluonClient.DisconnectedDelegateWithDescription disconnectedWithDescription;
+		
+		public delegate void DisconnectedDelegate();
+		private GluonClient.DisconnectedDelegate disconnected;
+		
+		public delegate void ConnectedDelegate(bool success);
+		
+		private Dictionary<Type, PlatformMessageDelegate> typeHandlers = new Dictionary<Type, PlatformMessageDelegate>();
+		private Dictionary<string, object> gluonMessages = new Dictionary<string, object>();
+		private static int lastTransaction;
+		
+		public static RegisterMessage oppRegisterMessage;
+		public static Dictionary<int, string> srdFailMessageMap = new Dictionary<int, string>();
+		public static FacebookWrapper facebookWrapper;
+		public static DateTime utcHeartbeatPayload;
+		
 		private Dictionary<string, GluonClient.OnMessageDelegate> passthroughCallbacks;
 		private EdgeConnection.OnConnectDelegate edgeConnectionConnectDelegate;
 		private EdgeConnection.OnDisconnectDelegate edgeConnectionDisconnectDelegate;
@@ -95,6 +112,129 @@ namespace zenmetor.Gluon
 		
 		private GluonClient()
 		{
+		}
+		
+		private static GluonClient Instance
+		{
+			get
+			{
+				if (_instance == null)
+				{
+					_instance = new GluonClient();
+				}
+				return _instance;
+			}
+		}
+		
+		public static object wsm
+		{
+			get { return Instance.connection; }
+		}
+		
+		public static void InitializeForTAB(string gameId, FacebookWrapper facebook, OnLogMessageDelegate onLogMessage, DisconnectedDelegateWithDescription onDisconnected, OnExceptionDelegate onException, Endpoint endpoint, int environmentNum)
+		{
+			facebookWrapper = facebook;
+			Instance.OnLogMessage = onLogMessage;
+			Instance.OnException = onException;
+			AddEventHandler(onDisconnected);
+		}
+		
+		public static void TestSetEdgeUri(string uri, int port)
+		{
+			Config.edgeUri = uri + ":" + port;
+		}
+		
+		public static void ClearLastLoginHistory()
+		{
+		}
+		
+		public static void UnregisterSharedPropertyNotifications()
+		{
+		}
+		
+		public static bool IsConnected()
+		{
+			return Instance.connection != null && Instance.connection.IsConnected();
+		}
+		
+		public static void AddEventHandler(OnConnectedDelegate handler)
+		{
+			Instance.OnConnected -= handler;
+			Instance.OnConnected += handler;
+		}
+		
+		public static void AddEventHandler(DisconnectedDelegateWithDescription handler)
+		{
+			Instance.disconnectedWithDescription -= handler;
+			Instance.disconnectedWithDescription += handler;
+		}
+		
+		public static void AddEventHandler(DisconnectedDelegate handler)
+		{
+			Instance.disconnected -= handler;
+			Instance.disconnected += handler;
+		}
+		
+		public static void AddEventHandler(PlatformMessageDelegate handler, Type type)
+		{
+			PlatformMessageDelegate handlers;
+			Instance.typeHandlers.TryGetValue(type, out handlers);
+			Instance.typeHandlers[type] = (PlatformMessageDelegate)Delegate.Combine(Delegate.Remove(handlers, handler), handler);
+		}
+		
+		public static void RemoveEventHandler(DisconnectedDelegateWithDescription handler)
+		{
+			Instance.disconnectedWithDescription -= handler;
+		}
+		
+		public static void RemoveEventHandler(DisconnectedDelegate handler)
+		{
+			Instance.disconnected -= handler;
+		}
+		
+		public static void RemoveEventHandler(ConnectedDelegate handler)
+		{
+			Instance.OnConnected -= (OnConnectedDelegate)Delegate.CreateDelegate(typeof(OnConnectedDelegate), handler.Target, handler.Method);
+		}
+		
+		public static string NextTransaction()
+		{
+			return System.Threading.Interlocked.Increment(ref lastTransaction).ToString();
+		}
+		
+		private static string TransactionOf(object gluonMessage)
+		{
+			return (string)gluonMessage.GetType().GetField("transaction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(gluonMessage);
+		}
+		
+		public static void AddGluonMessage(object gluonMessage)
+		{
+			lock (Instance.gluonMessages)
+			{
+				Instance.gluonMessages[TransactionOf(gluonMessage)] = gluonMessage;
+			}
+		}
+		
+		public static void RemoveGluonMessage(object gluonMessage)
+		{
+			lock (Instance.gluonMessages)
+			{
+				Instance.gluonMessages.Remove(TransactionOf(gluonMessage));
+			}
+		}
+		
+		public static void StartTimerForTimeout(float timeout)
+		{
+		}
+		
+		public static void SendMessage(object message)
+		{
+			Instance.connection.Send(message);
+		}
+		
+		public static void RegisterMessage(Type type, string name)
+		{
+			Instance.MapTypeToAssembly(type);
 		}
 		
 		public bool UseWebSockets
@@ -131,15 +271,15 @@ namespace zenmetor.Gluon
 		{
 		}
 		
-		public void Connect()
+		public static void Connect()
 		{
 		}
 		
-		public void Disconnect()
+		public static void Disconnect()
 		{
 		}
 		
-		private void Disconnect(DisconnectReason reason)
+		public static void Disconnect(DisconnectReason reason)
 		{
 		}
 		

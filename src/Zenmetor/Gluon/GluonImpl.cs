@@ -33,7 +33,7 @@ namespace zenmetor.Gluon
 
 		private LoginFacebookFlow.OnFacebookLoginCompleteDelegate callersOnLoginFacebook;
 
-		private LoginEmailFlow.OnEmailLoginCompleteDelegate callersOnLoginEmail;
+		private LoginEmailFlow.OnEmailPlayerCompleteDelegate callersOnLoginEmail;
 
 		private string loginEmailEmailAddress;
 
@@ -41,7 +41,7 @@ namespace zenmetor.Gluon
 
 		private LoginFacebookFlow.OnFacebookLoginCompleteDelegate callersOnRegisterFacebook;
 
-		private LoginEmailFlow.OnEmailLoginCompleteDelegate callersOnRegisterEmail;
+		private LoginEmailFlow.OnEmailPlayerCompleteDelegate callersOnRegisterEmail;
 
 		private string registerEmailEmailAddress;
 
@@ -295,6 +295,24 @@ namespace zenmetor.Gluon
 			this.InvokeOnLoginDelegateFail();
 		}
 
+		public override void Login(string loginId, string password, Action<bool> onLogin)
+		{
+			this.callersOnLogin = (AuthPlayerInfo player) => onLogin(player != null);
+			this.Connect(new GluonClient.OnConnectedDelegate(this.OnConnectedForLogin));
+		}
+
+		private void OnDeviceLoginForLogin(bool success)
+		{
+			GluonClient.RemoveEventHandler(new GluonClient.ConnectedDelegate(this.OnConnectedForLogin));
+			if (success)
+			{
+				this.InvokeOnLoginDelegateSuccess();
+				return;
+			}
+			GluonClient.Disconnect(DisconnectReason.ERROR);
+			this.InvokeOnLoginDelegateFail();
+		}
+
 		private void AuthenticateDeviceForLogin()
 		{
 			InstallationIdentityProvider deviceIdentityProvider = PlatformUtil.GetInstance().GetDeviceIdentityProvider();
@@ -328,7 +346,7 @@ namespace zenmetor.Gluon
 				{
 					if (this.callersOnLoginFacebook != null)
 					{
-						this.callersOnLoginFacebook(ErrorType.NONE, new PlayerInfoPersonalized(GluonClient.facebookWrapper.GetAuthUserId()), this.loginFacebookFlow.player);
+						this.callersOnLoginFacebook(ErrorType.NONE, new PlayerInfoPersonalized(GluonClient.facebookWrapper.id), this.loginFacebookFlow.player);
 						return;
 					}
 				}
@@ -450,7 +468,7 @@ namespace zenmetor.Gluon
 				authenticatePlayerFlow.RegisterFacebookPlayer(this.callersOnRegisterFacebook);
 				return;
 			}
-			this.callersOnRegisterFacebook(ErrorType.REGISTER_FACEBOOK_FAIL_DEVICE_LOGIN, new PlayerInfoPersonalized(GluonClient.facebookWrapper.GetAuthUserId()), null);
+			this.callersOnRegisterFacebook(ErrorType.REGISTER_FACEBOOK_FAIL_DEVICE_LOGIN, new PlayerInfoPersonalized(GluonClient.facebookWrapper.id), null);
 		}
 
 		private void OnDeviceLoginForFailedRegisterFacebook(bool success)

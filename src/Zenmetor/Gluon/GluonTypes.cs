@@ -80,7 +80,13 @@ namespace zenmetor.Gluon
     {
         ClientInitiated,
         ServerDisconnected,
-        NetworkError
+        NetworkError,
+        LogOut,
+        Banned,
+        ClientIdle,
+        Unknown,
+        UNINITIATED,
+        ERROR
     }
 
     public enum DocumentOwnerType
@@ -106,7 +112,15 @@ namespace zenmetor.Gluon
         LOAD,
         CERT,
         SUBMISSION,
-        PROD
+        PROD,
+        Default,
+        Production,
+        QA,
+        Development,
+        Custom1,
+        Custom2,
+        Custom3,
+        TC
     }
 
     public enum EntityType
@@ -214,7 +228,10 @@ namespace zenmetor.Gluon
         EXCEPTION,
         SEND_ERROR,
         NO_ERROR,
-        CGS_ERROR
+        CGS_ERROR,
+        NONE,
+        REGISTER_FACEBOOK_FAIL_DEVICE_LOGIN,
+        REGISTER_EMAIL_OTHER_ERROR
     }
 
     public enum ExistingDocumentMode
@@ -285,7 +302,13 @@ namespace zenmetor.Gluon
         LOG_LEVEL_DEBUG,
         LOG_LEVEL_INFO,
         LOG_LEVEL_WARN,
-        LOG_LEVEL_ERROR
+        LOG_LEVEL_ERROR,
+        Trace,
+        Debug,
+        Info,
+        Warning,
+        Warn = Warning,
+        Error
     }
 
     public enum LoginState

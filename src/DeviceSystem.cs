@@ -1,0 +1,7 @@
+public class DeviceSystem
+{
+	public static string GetCurrentPlatformName()
+	{
+		return System.Runtime.InteropServices.RuntimeInformation.OSDescription;
+	}
+}

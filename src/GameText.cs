@@ -1,0 +1,4 @@
+public enum GameText
+{
+	GT_OPERATION_FAILED_BODY
+}

@@ -1,0 +1,4 @@
+public class GluonDialogMediator
+{
+	public const int GLUON_DISCONNECT = 0;
+}

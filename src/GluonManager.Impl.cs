@@ -1,0 +1,18 @@
+using zenmetor.Gluon.Game;
+
+public partial class GluonManager
+{
+	public string CGSID;
+
+	private void SendGluonStatus(int status)
+	{
+	}
+
+	private void AddPlayerAttributeToCustomMessage(CustomGameServerMessage message)
+	{
+	}
+
+	private void NewMailNotificatoin()
+	{
+	}
+}

@@ -1,0 +1,6 @@
+public partial class HackValidator
+{
+	private void DowngradeAccount(string userName, int level)
+	{
+	}
+}

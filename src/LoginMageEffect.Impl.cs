@@ -1,0 +1,9 @@
+public partial class LoginMageEffect
+{
+	private bool _shown;
+
+	private void Show(bool show)
+	{
+		_shown = show;
+	}
+}

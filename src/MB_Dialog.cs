@@ -1,0 +1,6 @@
+public class MB_Dialog
+{
+	public static void ShowGluon(int dialogId, int errorCode)
+	{
+	}
+}

@@ -1,0 +1,12 @@
+public class Profile
+{
+	public static Profile LocalPlayer = new Profile();
+
+	public void LoginFromTelbeTo()
+	{
+	}
+
+	public void LogoutFromTelbeTo()
+	{
+	}
+}

@@ -1,0 +1,4 @@
+public partial class TestAppVersion
+{
+	private const int logPadding = 10;
+}

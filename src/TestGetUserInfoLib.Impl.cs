@@ -1,0 +1,4 @@
+public partial class TestGetUserInfoLib
+{
+	private const int logPadding = 10;
+}

@@ -1,0 +1,6 @@
+public class UserAccount
+{
+	public static UserAccount Instance = new UserAccount();
+
+	public string Username;
+}

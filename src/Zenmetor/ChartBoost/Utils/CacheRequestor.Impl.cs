@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Zenmetor.ChartBoost.Utils {
+    public partial class CacheRequestor {
+        float GetCurrentTime() {
+            return Time.realtimeSinceStartup;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace zenmetor.Gluon
+{
+	public class RegisterMessage
+	{
+		private int lastErrorCode;
+
+		public int GetLastErrorCode()
+		{
+			return this.lastErrorCode;
+		}
+	}
+}
