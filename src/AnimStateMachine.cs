@@ -28,6 +28,18 @@ public class AnimStateMachine
 
 	}
 
+	protected bool _isActivity(params int[] stateHashes)
+	{
+		for (int layer = 0; layer < _animator.layerCount; ++layer)
+		{
+			if (System.Array.IndexOf(stateHashes, _animator.GetCurrentAnimatorStateInfo(layer).nameHash) >= 0)
+			{
+				return true;
+			}
+		}
+		return false;
+	}
+
 	public virtual void Init(ActionController actionCtrl, Animator animator)
 	{
 		_actionCtrl = actionCtrl;

@@ -36,6 +36,11 @@ public class HitBlurPostEffect : PostEffect
     private RenderTextureWrapper _pass2Texture;
     private RenderTextureWrapper _pass3Texture;
 
+    public override int PassCount
+    {
+        get { return PASS_COUNT; }
+    }
+
     public override void Init()
     {
         base.Init();

@@ -1,4 +1,7 @@
 [System.Serializable]
 public class ItemData
 {
+	public int _socket;
+
+	public string _itemName;
 }

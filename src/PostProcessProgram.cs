@@ -31,6 +31,7 @@ public partial class PostProcessProgram
 
 	private void Init( PostProcessConfiguration config )
 	{
+		_configuration = config;
 		if( config == null )
 		{
 			Debug.LogWarning( "Can't init PostProcessProgram with null configuration." );

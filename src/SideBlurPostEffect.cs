@@ -28,6 +28,11 @@ public class SideBlurPostEffect : PostEffect
     private RenderTextureWrapper _pass2Texture;
     private RenderTextureWrapper _pass3Texture;
 
+    public override int PassCount
+    {
+        get { return PASS_COUNT; }
+    }
+
     public override void Init()
     {
         base.Init();

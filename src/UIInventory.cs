@@ -2,4 +2,17 @@ using UnityEngine;
 
 public class UIInventory : MonoBehaviour
 {
+	public static UIInventoryItem itemSelected;
+
+	public PlayerInventory MyInventory;
+
+	public UIUpgrade MyUpgrade;
+
+	public void Enter()
+	{
+	}
+
+	public void UpdatePlayerSCDisplay()
+	{
+	}
 }

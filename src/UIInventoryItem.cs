@@ -24,6 +24,7 @@ public class UIInventoryItem : MonoBehaviour {
 	private bool _fusionSelected;
 	private bool _selected;
 	private ItemInventory _observedItem;
+	public ItemData _itemData;
 	
 	public UIInventory UIInventory { set { _uiInventory = value; } }
 	

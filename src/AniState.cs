@@ -1,0 +1,9 @@
+public enum AniState
+{
+	Attack,
+	Hurt,
+	Charge,
+	Died,
+	Alive,
+	Special_Attack
+}

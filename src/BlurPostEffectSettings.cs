@@ -1,0 +1,7 @@
+public class BlurPostEffectSettings : PostEffectSettings
+{
+	public override PostEffectSettings CreateInstance()
+	{
+		return new BlurPostEffectSettings();
+	}
+}

@@ -1,0 +1,9 @@
+public class BlurScreenshotPostEffectSettings : PostEffectSettings
+{
+	public bool Enabled;
+
+	public override PostEffectSettings CreateInstance()
+	{
+		return new BlurScreenshotPostEffectSettings();
+	}
+}

@@ -1,0 +1,7 @@
+public partial class DepthOfFieldPostEffect
+{
+	public override int PassCount
+	{
+		get { return PASS_COUNT; }
+	}
+}

@@ -1,0 +1,6 @@
+public enum ID_ATTRIBUTE
+{
+	STR,
+	DEX,
+	CON
+}

@@ -1,0 +1,9 @@
+public class RuneItemData
+{
+	public string _icon;
+
+	public static RuneItemData GetItemData(ERuneType runeType)
+	{
+		return null;
+	}
+}

@@ -1,0 +1,5 @@
+public enum TutorialTypes
+{
+	Fusion,
+	Socket
+}

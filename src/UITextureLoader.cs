@@ -1,0 +1,8 @@
+public class UITextureLoader
+{
+	public static UITextureLoader _instance = new UITextureLoader();
+
+	public void setTexture(UITexture texture, string path)
+	{
+	}
+}
