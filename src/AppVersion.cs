@@ -4,6 +4,15 @@ using UnityEngine;
 #if UNITY_ANDROID
 public class AppVersion : ScriptableObject
 {
+    public static string GetCurrentVersionString()
+    {
+        return Native.Device.GetCurrentVersionString();
+    }
+
+    public static string GetCurrentBuildString()
+    {
+        return Native.Device.GetCurrentBuildString();
+    }
 }
 #else
 //## dev

@@ -13,8 +13,15 @@ public partial class HackValidator : MonoBehaviour
     public string iOSBundleIdentifier;
     public string addonPluginPath;
     
+#if UNITY_IOS
     [DllImport ("__Internal")]
     private static extern string GetDYLDList (string pathFilter, string suffixFilter);
+#else
+    private static string GetDYLDList (string pathFilter, string suffixFilter)
+    {
+        return Native.Device.GetDYLDList(pathFilter, suffixFilter);
+    }
+#endif
     
     [DllImport ("__Internal")]
     public static extern void Disable_gdb();

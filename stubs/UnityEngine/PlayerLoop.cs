@@ -15,9 +15,6 @@ namespace UnityEngine
 		static readonly List<KeyValuePair<Object, float>> toDestroy = new List<KeyValuePair<Object, float>>();
 		internal static bool quitRequested;
 
-		/// <summary>Called after LateUpdate each frame; the renderer side hooks its camera callbacks here.</summary>
-		public static event Action OnRender;
-
 		public static bool QuitRequested { get { return quitRequested; } }
 
 		/// <summary>Runs frames until Application.Quit, or until a frame or second limit (0: none).</summary>
@@ -53,7 +50,7 @@ namespace UnityEngine
 			foreach (Behaviour b in live) if (Alive(b)) Call(b, "Update");
 			StepCoroutines();
 			foreach (Behaviour b in Live()) Call(b, "LateUpdate");
-			OnRender?.Invoke();
+			RenderCameras();
 			foreach (Behaviour b in Live()) Call(b, "OnGUI");
 			DestroyDue();
 		}
@@ -66,8 +63,41 @@ namespace UnityEngine
 			coroutines.Clear();
 			toDestroy.Clear();
 			quitRequested = false;
-			OnRender = null;
 			Time.ResetClock();
+		}
+
+		static RenderTexture screenImage;
+
+		/// <summary>Each enabled camera, by depth: OnPreRender, OnPostRender, then OnRenderImage(image, target) on its GameObject's behaviours.</summary>
+		static void RenderCameras()
+		{
+			List<Camera> cameras = new List<Camera>();
+			foreach (Behaviour b in LiveBehaviours()) if (b is Camera c) cameras.Add(c);
+			cameras.Sort((a, b) => a.depth.CompareTo(b.depth));
+			if (screenImage == null || screenImage.width != Screen.width || screenImage.height != Screen.height)
+				screenImage = new RenderTexture(Screen.width, Screen.height, 24);
+			foreach (Camera cam in cameras)
+			{
+				if (!Alive(cam)) continue;
+				foreach (string name in new[] { "OnPreRender", "OnPostRender", "OnRenderImage" })
+					foreach (Component c in cam.gameObject.components.ToArray())
+					{
+						if (!(c is MonoBehaviour b) || !b.awoken || !Alive(b)) continue;
+						if (name != "OnRenderImage") { Call(b, name); continue; }
+						MethodInfo m = Find(b.GetType(), name);
+						if (m != null && m.GetParameters().Length == 2) m.Invoke(b, new object[] { screenImage, cam.targetTexture });
+					}
+			}
+		}
+
+		static List<Behaviour> LiveBehaviours()
+		{
+			List<Behaviour> list = new List<Behaviour>();
+			foreach (GameObject go in objects.ToArray())
+				if (!go.destroyed && go.activeInHierarchy)
+					foreach (Component c in go.components.ToArray())
+						if (c is Behaviour b && Alive(b)) list.Add(b);
+			return list;
 		}
 
 		static bool Alive(Behaviour b) { return !b.destroyed && b.enabled && b.gameObject.activeInHierarchy; }
