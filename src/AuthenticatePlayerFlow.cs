@@ -101,8 +101,15 @@ public class AuthenticatePlayerFlow
 		this.onChangedNickname = onChange;
 	}
 
+	// sends the login id and password given to Gluon's Login; the reply comes to OnAuthorized
 	public void StartFlow()
 	{
+		GluonImpl gluon = GluonImpl.Instance;
+		m_state = AuthenticatePlayerFlowState.Authenticating;
+		authenticationInProgress = true;
+		authenticatePlayerMessage = new AuthenticatePlayerMessage();
+		authenticatePlayerMessage.request = new AuthenticatePlayerRequest(gluon.loginId, gluon.rawPassword, gluon.GameId);
+		authenticatePlayerMessage.Send(OnAuthorized);
 	}
 
 	public void Think()
@@ -147,6 +154,30 @@ public class AuthenticatePlayerFlow
 		
 	private void OnAuthorized(AuthenticatePlayerMessage apm)
 	{
+		authenticationInProgress = false;
+		bool success = apm.response.success;
+		if (success)
+		{
+			player = new AuthPlayerInfo();
+			m_state = AuthenticatePlayerFlowState.Authenticated;
+		}
+		else
+		{
+			m_state = AuthenticatePlayerFlowState.Error;
+			Gluon.Print("Authentication failed: " + apm.response.error);
+		}
+		if (onComplete != null)
+		{
+			onComplete(success);
+		}
+		if (callFinished && onFinished != null)
+		{
+			onFinished();
+		}
+		if (onAuthenticated != null)
+		{
+			onAuthenticated(success);
+		}
 	}
 	
 	private void OnCreated(CreatePlayerMessage cpm)

@@ -108,6 +108,11 @@ namespace Gluon
 		private string m_clientSdkVersion;
 		public AuthenticatePlayerRequest(string loginId, string password, string gameId)
 		{
+			m_loginId = loginId;
+			m_password = password;
+			m_gameId = gameId;
+			m_protocolVersion = Config.protocolVersion;
+			m_clientSdkVersion = Config.clientSdkVersion;
 		}
 		public AuthenticatePlayerRequest(string loginId, string password, string gameId, string passthrough)
 		{

@@ -21,6 +21,7 @@ namespace zenmetor.Gluon
 		{
 			set
 			{
+				_passthrough = value;
 			}
 		}
 	}

@@ -17,6 +17,7 @@ namespace zenmetor.Gluon
 
 		public virtual void FromRaw(object raw, bool strict)
 		{
+			MessageFields.Fill(this, ((zenmetor.Gluon.Game.Generated.CGSRunnableResponseMessage)raw).values);
 		}
 		
 		public GluonResponseStatus status

@@ -11,6 +11,7 @@ using System.Net.NetworkInformation;
 using System.IO;
 using System.Threading;
 using Zenmetor.Gluon;
+using WebRequest = zenmetor.Telbeto.WebRequest;
 
 namespace zenmetor.Gluon
 {
@@ -121,7 +122,7 @@ namespace zenmetor.Gluon
             streamObjs.Add(new StreamWriter(dsStream, Encoding.UTF8));
 
             new WebRequest(
-                "http://hostname.not.set.correctly.on.client:80/resolvedistributor",
+                Config.edgeDistribtorUri != null ? "http://" + Config.edgeDistribtorUri : "http://hostname.not.set.correctly.on.client:80/resolvedistributor",
                 "POST",
                 streamObjs,
                 OnEdgeLoadBalancerResponse);
@@ -131,6 +132,11 @@ namespace zenmetor.Gluon
         {
             string server = "test-server.example";
             int port = 4502;
+            if (Config.edgeUri != null)
+            {
+                server = Config.edgeUri.Substring(0, Config.edgeUri.LastIndexOf(':'));
+                port = int.Parse(Config.edgeUri.Substring(Config.edgeUri.LastIndexOf(':') + 1));
+            }
 
             EdgeConnectionResolveState state = new EdgeConnectionResolveState(server, port);
             if (Zenmetor.Gluon.NetworkManager.getSocketsUseIPV6Addresses)
@@ -197,8 +203,30 @@ namespace zenmetor.Gluon
 
         #region Send / Receive
 
+        protected bool IsSocketConnected()
+        {
+            return socket != null && socket.Connected;
+        }
+
+        // Queues bytes for the send thread
+        protected void QueueSend(byte[] data, int count)
+        {
+            lock (sendLock)
+                pendingSendBuffers.Add(new ArraySegment<byte>(data, 0, count));
+            messageWaiting.Set();
+        }
+
+        // Stops the send thread and closes the socket; the owner is told through the queue
+        protected void CloseSocket(DisconnectReason reason)
+        {
+            exitEvent.Set();
+            if (socket != null)
+                socket.Close();
+            EnqueueEvent(new DisconnectEvent(reason));
+        }
+
         // Connection Callback
-        private void ConnectCallback(IAsyncResult ar)
+        protected void ConnectCallback(IAsyncResult ar)
         {
             Socket socket = (Socket)ar.AsyncState;
 
@@ -644,6 +672,22 @@ namespace zenmetor.Gluon
         {
             this.value = (byte)value;
         }
+
+        public byte Code
+        {
+            get { return (byte)value; }
+        }
+
+        public override bool Equals(object obj)
+        {
+            EdgeMessageType other = obj as EdgeMessageType;
+            return other != null && other.value == value;
+        }
+
+        public override int GetHashCode()
+        {
+            return value;
+        }
     }
 
     public class EdgeMessageTypes
@@ -651,13 +695,52 @@ namespace zenmetor.Gluon
         private static System.Collections.Hashtable codeToType = new System.Collections.Hashtable();
         private static System.Collections.Hashtable typeToCode = new System.Collections.Hashtable();
 
+        // Every message is JSON of its fields after the type code
+        public static readonly EdgeMessageType Json = new EdgeMessageType("J");
+
         static EdgeMessageTypes()
         {
+            AddType(Json, typeof(zenmetor.Gluon.Game.Generated.CGSRunnableResponseMessage));
         }
+
+        // A frame: the 4-byte big-endian body length, then the type code and the message's JSON
+        public static byte[] Serialize(Object message, out int count)
+        {
+            System.Text.Json.Nodes.JsonObject json = (System.Text.Json.Nodes.JsonObject)MessageFields.ToJson(message);
+            byte[] body = Encoding.UTF8.GetBytes(json.ToJsonString());
+            count = HeaderSize + 1 + body.Length;
+            byte[] frame = new byte[count];
+            int length = 1 + body.Length;
+            frame[0] = (byte)(length >> 24);
+            frame[1] = (byte)(length >> 16);
+            frame[2] = (byte)(length >> 8);
+            frame[3] = (byte)length;
+            frame[HeaderSize] = Json.Code;
+            Buffer.BlockCopy(body, 0, frame, HeaderSize + 1, body.Length);
+            return frame;
+        }
+
+        private const int HeaderSize = 4;
 
         public static Object Deserialize(byte[] buffer, int offset, int count)
         {
-            return null;
+            if (count < 1 || codeToType[new EdgeMessageType(buffer[offset])] == null)
+                return null;
+            try
+            {
+                var message = new zenmetor.Gluon.Game.Generated.CGSRunnableResponseMessage();
+                using (var doc = System.Text.Json.JsonDocument.Parse(new ReadOnlyMemory<byte>(buffer, offset + 1, count - 1)))
+                {
+                    foreach (var property in doc.RootElement.EnumerateObject())
+                        message.values[property.Name] = property.Value.Clone();
+                }
+                MessageFields.Fill(message, message.values);
+                return message;
+            }
+            catch (System.Text.Json.JsonException)
+            {
+                return null;
+            }
         }
 
         private static void AddType(EdgeMessageType code, System.Type type)

@@ -57,6 +57,11 @@ namespace zenmetor.Gluon
 			return timeout > 0f ? timeout : 7.5f;
 		}
 
+		public string GameId
+		{
+			get { return _gameId; }
+		}
+
 		protected void InitGluonCommon(string gameId)
 		{
 			_gameId = gameId;

@@ -6,7 +6,7 @@ namespace zenmetor.Gluon
 	using System;
 	using UnityEngine;
 	
-	public class GluonClient
+	public class GluonClient : MonoBehaviour
 	{
 		private const int LOGID_SDK = 0;
 		
@@ -80,7 +80,7 @@ namespace zenmetor.Gluon
 		public static FacebookWrapper facebookWrapper;
 		public static DateTime utcHeartbeatPayload;
 		
-		private Dictionary<string, GluonClient.OnMessageDelegate> passthroughCallbacks;
+		private Dictionary<string, GluonClient.OnMessageDelegate> passthroughCallbacks = new Dictionary<string, GluonClient.OnMessageDelegate>();
 		private EdgeConnection.OnConnectDelegate edgeConnectionConnectDelegate;
 		private EdgeConnection.OnDisconnectDelegate edgeConnectionDisconnectDelegate;
 		private EdgeConnection.OnMessageDelegate edgeConnectionMessageDelegate;
@@ -120,7 +120,9 @@ namespace zenmetor.Gluon
 			{
 				if (_instance == null)
 				{
-					_instance = new GluonClient();
+					GameObject host = new GameObject("GluonClient");
+					DontDestroyOnLoad(host);
+					_instance = host.AddComponent<GluonClient>();
 				}
 				return _instance;
 			}
@@ -261,26 +263,50 @@ namespace zenmetor.Gluon
 		
 		protected void Update()
 		{
+			Think();
 		}
 		
 		protected void OnDestroy()
 		{
+			if (connection != null)
+			{
+				connection.Dispose();
+			}
 		}
 		
 		public void Think()
 		{
+			if (connection != null)
+			{
+				connection.ProcessQueue();
+			}
 		}
 		
 		public static void Connect()
 		{
+			GluonClient client = Instance;
+			client.state = ClientState.Connecting;
+			client.connection = new RawSocketConnection();
+			client.connection.onConnectDelegate = client.OnEdgeConnect;
+			client.connection.onMessageDelegate = client.OnEdgeMessage;
+			client.connection.onDisconnectDelegate = client.OnEdgeDisconnect;
+			client.connection.onExceptionDelegate = client.OnEdgeConnectionException;
+			client.connection.onLogMessageDelegate = client.OnEdgeConnectionLogMessage;
+			client.connection.Connect();
 		}
 		
 		public static void Disconnect()
 		{
+			Disconnect(DisconnectReason.ClientInitiated);
 		}
 		
 		public static void Disconnect(DisconnectReason reason)
 		{
+			if (Instance.connection != null)
+			{
+				Instance.state = ClientState.Disconnecting;
+				Instance.connection.Disconnect(reason);
+			}
 		}
 		
 		public void SubscribeToMessage(Type type, OnMessageDelegate function)
@@ -289,10 +315,12 @@ namespace zenmetor.Gluon
 		
 		public void RegisterForMessage(string passthrough, OnMessageDelegate callback)
 		{
+			passthroughCallbacks[passthrough] = callback;
 		}
 		
 		public void UnregisterFromMessage(string passthrough)
 		{
+			passthroughCallbacks.Remove(passthrough);
 		}
 		
 		public void UnsubscribeFromMessage(Type type, OnMessageDelegate function)
@@ -305,30 +333,89 @@ namespace zenmetor.Gluon
 		
 		public void LogMessage(string messageText, LogLevel logLevel, int systemId)
 		{
+			if (OnLogMessage != null)
+			{
+				OnLogMessage(messageText, logLevel, systemId);
+			}
 		}
 		
 		private void OnEdgeConnect(bool success)
 		{
+			state = success ? ClientState.Connected : ClientState.Disconnected;
+			LogMessage(success ? "Connected to the edge server" : "Could not connect to the edge server", success ? LogLevel.Info : LogLevel.Error, LOGID_SDK);
+			if (OnConnected != null)
+			{
+				OnConnected(success);
+			}
 		}
 		
 		private void OnEdgeConnectionException(Exception ex)
 		{
+			if (OnException != null)
+			{
+				OnException(ex, new List<StackFrame>(new StackTrace(ex, true).GetFrames()));
+			}
 		}
 		
 		private void OnEdgeConnectionLogMessage(string messageText, LogLevel logLevel)
 		{
+			LogMessage(messageText, logLevel, LOGID_SDK);
 		}
 		
 		private void OnEdgeDisconnect(DisconnectReason reason)
 		{
+			state = ClientState.Disconnected;
+			connection = null;
+			LogMessage("Disconnected from the edge server: " + reason, LogLevel.Info, LOGID_SDK);
+			if (disconnectedWithDescription != null)
+			{
+				disconnectedWithDescription(reason, disconnectReasonDescription);
+			}
+			if (disconnected != null)
+			{
+				disconnected();
+			}
 		}
 		
 		private void OnEdgeMessage(object message)
 		{
+			TriggerMessageDelegates(message);
 		}
 		
+		// A reply goes to the message waiting for its transaction, else to the callback for its
+		// passthrough; a notification goes to the handlers of its type
 		private void TriggerMessageDelegates(object message)
 		{
+			zenmetor.Gluon.Game.Generated.CGSRunnableResponseMessage raw = (zenmetor.Gluon.Game.Generated.CGSRunnableResponseMessage)message;
+			object gluonMessage = null;
+			lock (gluonMessages)
+			{
+				if (raw.transaction != null && gluonMessages.TryGetValue(raw.transaction, out gluonMessage))
+				{
+					gluonMessages.Remove(raw.transaction);
+				}
+			}
+			if (gluonMessage != null)
+			{
+				gluonMessage.GetType().GetMethod("OnGluonResponse", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(gluonMessage, new object[] { raw });
+				return;
+			}
+			OnMessageDelegate callback;
+			if (raw.passthrough != null && passthroughCallbacks.TryGetValue(raw.passthrough, out callback))
+			{
+				passthroughCallbacks.Remove(raw.passthrough);
+				callback(raw);
+				return;
+			}
+			foreach (KeyValuePair<Type, PlatformMessageDelegate> handler in typeHandlers)
+			{
+				if (handler.Key.Name == raw.cls)
+				{
+					object notification = Activator.CreateInstance(handler.Key, true);
+					MessageFields.Fill(notification, raw.values);
+					handler.Value(notification);
+				}
+			}
 		}
 		
 		public void ResetHeartbeatState()

@@ -49,6 +49,8 @@ namespace zenmetor.Gluon
 
 		public string rawPassword;
 
+		public string loginId;
+
 		private LoginFacebookFlow loginFacebookFlow;
 
 		private ErrorType registerFacebookError;
@@ -171,7 +173,10 @@ namespace zenmetor.Gluon
 			{
 				onLoginStateChangedDelegate(false, false);
 			}
-			this.authenticatePlayerFlow.player = null;
+			if (this.authenticatePlayerFlow != null)
+			{
+				this.authenticatePlayerFlow.player = null;
+			}
 			this.ResetCachedValuesOnLogout();
 			if (this.onDisconnectedToClient != null)
 			{
@@ -297,6 +302,8 @@ namespace zenmetor.Gluon
 
 		public override void Login(string loginId, string password, Action<bool> onLogin)
 		{
+			this.loginId = loginId;
+			this.rawPassword = password;
 			this.callersOnLogin = (AuthPlayerInfo player) => onLogin(player != null);
 			this.Connect(new GluonClient.OnConnectedDelegate(this.OnConnectedForLogin));
 		}

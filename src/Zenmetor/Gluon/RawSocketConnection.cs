@@ -16,7 +16,7 @@ namespace zenmetor.Gluon
 
 		public override bool IsConnected()
 		{
-			return socket != null && socket.Connected;
+			return IsSocketConnected();
 		}
 		protected DynamicObjectPool<byte[]> bufferPool = null;
 		
@@ -48,14 +48,20 @@ namespace zenmetor.Gluon
 		
 		public override void Connect(string host, int port)
 		{
+			Socket socket = new Socket(SocketType.Stream, ProtocolType.Tcp);
+			socket.BeginConnect(host, port, base.ConnectCallback, socket);
 		}
 		
 		public override void Disconnect(DisconnectReason reason)
 		{
+			CloseSocket(reason);
 		}
 		
 		public override void Send(object message)
 		{
+			int count;
+			byte[] frame = EdgeMessageTypes.Serialize(message, out count);
+			QueueSend(frame, count);
 		}
 
 		/// <summary>

@@ -1,5 +1,7 @@
 using HTTP;
 using CoreLib;
+using System.Collections.Generic;
+using System.IO;
 
 namespace zenmetor.Telbeto
 {
@@ -54,6 +56,29 @@ namespace zenmetor.Telbeto
         public WebRequest(  string url, 
                             OnWebRequestComplete deleg)
         {
+        }
+
+        // Sends the writers' contents as the body; deleg is called when the request ends,
+        // whether or not it succeeded
+        public WebRequest(  string url,
+                            string method,
+                            List<StreamWriter> body,
+                            OnWebRequestComplete deleg)
+        {
+            _onWebRequestComplete = deleg;
+            MemoryStream data = new MemoryStream();
+            foreach (StreamWriter writer in body)
+            {
+                writer.Flush();
+                ((MemoryStream)writer.BaseStream).WriteTo(data);
+            }
+            startTime = System.DateTime.UtcNow.Ticks;
+            req = new Request(method, url, data.ToArray());
+            req.Send(delegate(Request done)
+            {
+                if (_onWebRequestComplete != null)
+                    _onWebRequestComplete(this);
+            });
         }
 
     }

@@ -135,7 +135,7 @@ namespace zenmetor.Gluon.Game
 					zenmetor.Platform.Diagnostics.Diagnostics.Counter("cgs.error." + value);
 					this._state = GluonMessage<Request, Response>.State.ERROR;
 					this.response.success = false;
-					this.response.error = (string)value;
+					this.response.error = value.ToString();
 					this.CompleteRequest();
 				}
 				else

@@ -1,0 +1,188 @@
+// Stand-in for the game's backend servers: the edge distributor (HTTP) and the edge server (TCP, the Gluon
+// framing: 4-byte big-endian length, type code 'J', JSON). It keeps its players in memory and answers from them.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using System.Threading;
+
+namespace Server
+{
+	public class Player
+	{
+		public string playerId;
+		public string loginId;
+		public string password;
+		public string nickName;
+	}
+
+	public class Backend
+	{
+		readonly TcpListener edge;
+		readonly TcpListener http;
+		public readonly Dictionary<string, Player> players = new Dictionary<string, Player>();
+		public readonly List<string> log = new List<string>();
+
+		public Backend(int edgePort, int httpPort)
+		{
+			edge = new TcpListener(IPAddress.Loopback, edgePort);
+			http = new TcpListener(IPAddress.Loopback, httpPort);
+		}
+
+		public int EdgePort { get { return ((IPEndPoint)edge.LocalEndpoint).Port; } }
+		public int HttpPort { get { return ((IPEndPoint)http.LocalEndpoint).Port; } }
+
+		public void Start()
+		{
+			edge.Start();
+			http.Start();
+			Accept(edge, ServeEdge);
+			Accept(http, ServeHttp);
+			Log("edge server on 127.0.0.1:" + EdgePort + ", distributor on http://127.0.0.1:" + HttpPort + "/edgeServer");
+		}
+
+		public void Stop()
+		{
+			edge.Stop();
+			http.Stop();
+		}
+
+		void Log(string line)
+		{
+			lock (log) log.Add(line);
+			Console.WriteLine("[server] " + line);
+		}
+
+		static void Accept(TcpListener listener, Action<TcpClient> serve)
+		{
+			new Thread(() =>
+			{
+				try
+				{
+					while (true)
+					{
+						TcpClient client = listener.AcceptTcpClient();
+						new Thread(() => { using (client) { try { serve(client); } catch (IOException) { } } }) { IsBackground = true }.Start();
+					}
+				}
+				catch (SocketException) { }
+				catch (ObjectDisposedException) { }
+			}) { IsBackground = true }.Start();
+		}
+
+		#region HTTP
+		void ServeHttp(TcpClient client)
+		{
+			NetworkStream stream = client.GetStream();
+			string head = "";
+			while (!head.EndsWith("\r\n\r\n"))
+			{
+				int c = stream.ReadByte();
+				if (c < 0) return;
+				head += (char)c;
+			}
+			string[] lines = head.Split("\r\n");
+			int length = 0;
+			foreach (string line in lines)
+				if (line.StartsWith("Content-Length:", StringComparison.OrdinalIgnoreCase)) length = int.Parse(line.Substring(15).Trim());
+			byte[] body = new byte[length];
+			for (int read = 0; read < length;) read += stream.Read(body, read, length - read);
+			string[] request = lines[0].Split(' ');
+			Log("HTTP " + request[0] + " " + request[1]);
+			string reply = request[1].StartsWith("/edgeServer") || request[1].StartsWith("/resolvedistributor")
+				? new JsonObject { ["edgeUri"] = "127.0.0.1:" + EdgePort }.ToJsonString()
+				: null;
+			byte[] bytes = Encoding.UTF8.GetBytes(reply ?? "not found");
+			byte[] header = Encoding.ASCII.GetBytes((reply != null ? "HTTP/1.1 200 OK" : "HTTP/1.1 404 Not Found") + "\r\nContent-Type: application/json\r\nContent-Length: " + bytes.Length + "\r\nConnection: close\r\n\r\n");
+			stream.Write(header, 0, header.Length);
+			stream.Write(bytes, 0, bytes.Length);
+		}
+		#endregion
+
+		#region Edge
+		void ServeEdge(TcpClient client)
+		{
+			Log("edge connection from " + client.Client.RemoteEndPoint);
+			NetworkStream stream = client.GetStream();
+			while (true)
+			{
+				byte[] header = ReadExactly(stream, 4);
+				if (header == null) break;
+				int length = (header[0] << 24) | (header[1] << 16) | (header[2] << 8) | header[3];
+				byte[] body = ReadExactly(stream, length);
+				if (body == null || body[0] != (byte)'J') break;
+				JsonObject request = JsonNode.Parse(new MemoryStream(body, 1, length - 1)).AsObject();
+				JsonObject reply = Handle(request);
+				reply["cls"] = "CGSRunnableResponseMessage";
+				reply["transaction"] = request["transaction"]?.DeepClone();
+				reply["passthrough"] = request["passthrough"]?.DeepClone();
+				byte[] json = Encoding.UTF8.GetBytes(reply.ToJsonString());
+				byte[] frame = new byte[5 + json.Length];
+				int size = 1 + json.Length;
+				frame[0] = (byte)(size >> 24); frame[1] = (byte)(size >> 16); frame[2] = (byte)(size >> 8); frame[3] = (byte)size;
+				frame[4] = (byte)'J';
+				Buffer.BlockCopy(json, 0, frame, 5, json.Length);
+				stream.Write(frame, 0, frame.Length);
+			}
+			Log("edge connection closed");
+		}
+
+		static byte[] ReadExactly(Stream stream, int count)
+		{
+			byte[] buffer = new byte[count];
+			for (int read = 0; read < count;)
+			{
+				int n = stream.Read(buffer, read, count - read);
+				if (n <= 0) return null;
+				read += n;
+			}
+			return buffer;
+		}
+
+		JsonObject Handle(JsonObject request)
+		{
+			string cls = (string)request["cls"];
+			Log("request " + cls + " transaction " + request["transaction"]);
+			switch (cls)
+			{
+				case "AuthenticatePlayerMessage": return Authenticate(request);
+				default: return new JsonObject { ["status"] = "CANNOT_PROCESS_REQUEST" };
+			}
+		}
+
+		JsonObject Authenticate(JsonObject request)
+		{
+			string loginId = (string)request["loginId"];
+			string password = (string)request["password"];
+			if (string.IsNullOrEmpty(loginId)) return new JsonObject { ["status"] = "INVALID_REQUEST_PARAMETERS" };
+			Player player;
+			lock (players)
+			{
+				if (!players.TryGetValue(loginId, out player))
+				{
+					player = new Player { playerId = "p" + (players.Count + 1), loginId = loginId, password = password, nickName = loginId };
+					players.Add(loginId, player);
+					Log("registered player " + player.playerId + " for " + loginId);
+				}
+			}
+			if (player.password != password)
+			{
+				Log("refused " + loginId + ": wrong password");
+				return new JsonObject { ["status"] = "AUTHENTICATION_FAILURE" };
+			}
+			Log("player " + player.playerId + " (" + loginId + ") logged in");
+			return new JsonObject
+			{
+				["status"] = null,
+				["loginId"] = loginId,
+				["session"] = Guid.NewGuid().ToString("N"),
+				["playerInfo"] = new JsonObject { ["playerId"] = player.playerId, ["nickName"] = player.nickName },
+			};
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,86 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using UnityEngine;
+using Xunit;
+using zenmetor.Gluon;
+
+namespace Game.Tests
+{
+	public class BackendTests
+	{
+		static int FreePort()
+		{
+			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			return port;
+		}
+
+		// The calls GluonManager.CheckLogin makes, then frames until the callback comes
+		static bool? Login(int edgePort, int httpPort, string loginId, string password, List<string> sdkLog)
+		{
+			PlayerLoop.Reset();
+			Config.edgeDistribtorUri = "127.0.0.1:" + httpPort + "/edgeServer";
+			zenmetor.Gluon.Gluon.Instance.Init((text, level, id) => sdkLog.Add(text), (ex, frames) => sdkLog.Add(ex.Message));
+			zenmetor.Gluon.Gluon.Instance.TestSetEdgeUri("127.0.0.1", edgePort);
+			bool? result = null;
+			zenmetor.Gluon.Gluon.Instance.Login(loginId, password, success => result = success);
+			for (int i = 0; i < 500 && result == null; i++)
+			{
+				PlayerLoop.Frame();
+				Thread.Sleep(10);
+			}
+			return result;
+		}
+
+		[Fact]
+		public void B1_LoginThroughTheBackendStandIn()
+		{
+			Server.Backend backend = new Server.Backend(0, 0);
+			backend.Start();
+			try
+			{
+				List<string> sdkLog = new List<string>();
+				Assert.True(Login(backend.EdgePort, backend.HttpPort, "alice", "sid-1", sdkLog));
+				Assert.Equal("sid-1", backend.players["alice"].password);
+				Assert.Contains(backend.log, l => l.StartsWith("HTTP POST /edgeServer"));
+				Assert.Contains(backend.log, l => l.StartsWith("request AuthenticatePlayerMessage"));
+
+				Assert.True(Login(backend.EdgePort, backend.HttpPort, "alice", "sid-1", sdkLog));
+				Assert.Single(backend.players);
+				Assert.False(Login(backend.EdgePort, backend.HttpPort, "alice", "wrong", sdkLog));
+			}
+			finally
+			{
+				PlayerLoop.Reset();
+				backend.Stop();
+			}
+		}
+
+		[Fact]
+		public void B1_LoginWithNothingListeningFailsAndSaysWhy()
+		{
+			List<string> sdkLog = new List<string>();
+			Assert.False(Login(FreePort(), FreePort(), "bob", "sid", sdkLog));
+			Assert.Contains("Could not connect to the edge server", sdkLog);
+			PlayerLoop.Reset();
+		}
+
+		[Fact]
+		public void U2_ResponseReadsStatusHeadersAndBody()
+		{
+			byte[] reply = Encoding.ASCII.GetBytes("HTTP/1.1 404 Not Found\r\nContent-Type: text/plain\r\nX-Twice: a\r\nX-Twice: b\r\nContent-Length: 5\r\n\r\nhello");
+			HTTP.Response response = new HTTP.Response();
+			response.ReadFromStream(new MemoryStream(reply));
+			Assert.Equal(404, response.status);
+			Assert.Equal("Not Found", response.message);
+			Assert.Equal(new[] { "a", "b" }, response.headers["X-Twice"]);
+			Assert.Equal("hello", Encoding.ASCII.GetString(response.bytes));
+		}
+	}
+}
