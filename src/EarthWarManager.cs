@@ -11,6 +11,12 @@ public class EarthWarManager : MonoBehaviour
 
 	public MageData _mageData = new MageData();
 
+	void Awake()
+	{
+		Instance = this;
+		DontDestroyOnLoad(this);
+	}
+
 	public static void LogDebug(object message)
 	{
 		Debug.Log(message);

@@ -1,8 +1,12 @@
 /*
- * The login controller: the server's maintenance record and the login state flags.
+ * The login controller: the server's maintenance record and the login state flags. At start it
+ * gives the player's credentials to SmartFoxNetworkHandler, points the backend SDK at the server
+ * and sets the Gluon login going; once the Gluon login has come back connected it marks the player
+ * authenticated.
  */
 using System.Collections;
 using UnityEngine;
+using zenmetor.Gluon;
 
 public class SFSLogin : MonoBehaviour
 {
@@ -17,4 +21,52 @@ public class SFSLogin : MonoBehaviour
 	public bool mbIsMaintenance;
 
 	public bool mbUIMaintenanceIsShowing;
+
+	public string serverHost = "127.0.0.1";
+
+	public int edgePort = 4502;
+
+	public int distributorPort = 8015;
+
+	public string userName;
+
+	public string sid;
+
+	private GluonManager _gluonManager;
+
+	private bool _loginAnswered;
+
+	void Awake()
+	{
+		Instance = this;
+	}
+
+	void Start()
+	{
+		SmartFoxNetworkHandler.Username = userName;
+		SmartFoxNetworkHandler.Sid = sid;
+		Config.edgeDistribtorUri = serverHost + ":" + distributorPort + "/edgeServer";
+		zenmetor.Gluon.Gluon.Instance.TestSetEdgeUri(serverHost, edgePort);
+
+		_gluonManager = FindObjectOfType<GluonManager>();
+		_gluonManager.LoginGluon();
+		_gluonManager.Initialize();
+	}
+
+	void Update()
+	{
+		if (_loginAnswered || _gluonManager._LoginStep != LOGIN_STEP.LS_GLUON_DOWNLOAD_GUILD_ID)
+		{
+			return;
+		}
+		_loginAnswered = true;
+		if (GluonClient.IsConnected())
+		{
+			_gluonManager.OnAuthenticated(true);
+		}
+		else
+		{
+			EarthWarManager.LogError("Gluon login failed for " + userName);
+		}
+	}
 }

@@ -12,9 +12,16 @@ namespace Player
 			Screen.SetResolution(settings.width, settings.height, false);
 			Application.dataPath = typeof(GluonManager).Assembly.Location;
 
+			Load(new GameObject("EarthWarManager")).AddComponent<EarthWarManager>();
 			Load(new GameObject("HackValidator")).AddComponent<HackValidator>();
 			Load(new GameObject("EW3DownloadManager")).AddComponent<EW3DownloadManager>();
 			Load(new GameObject("GluonManager")).AddComponent<GluonManager>();
+			SFSLogin login = Load(new GameObject("SFSLogin")).AddComponent<SFSLogin>();
+			login.serverHost = settings.host;
+			login.edgePort = settings.port;
+			login.distributorPort = settings.httpPort;
+			login.userName = settings.user;
+			login.sid = settings.sid;
 
 			GameObject mainCamera = Load(new GameObject("Main Camera"));
 			mainCamera.tag = "MainCamera";

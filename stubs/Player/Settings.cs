@@ -9,7 +9,9 @@ namespace Player
 	{
 		public string host = "127.0.0.1";
 		public int port = 4502;
+		public int httpPort = 8015;
 		public string user = "player";
+		public string sid = "local";
 		public int width = 1280;
 		public int height = 720;
 		public int frames = 300;
@@ -20,7 +22,9 @@ namespace Player
 			Settings s = new Settings();
 			s.host = Get(args, "host", s.host);
 			s.port = int.Parse(Get(args, "port", s.port.ToString()), CultureInfo.InvariantCulture);
+			s.httpPort = int.Parse(Get(args, "http-port", s.httpPort.ToString()), CultureInfo.InvariantCulture);
 			s.user = Get(args, "user", s.user);
+			s.sid = Get(args, "sid", s.sid);
 			s.width = int.Parse(Get(args, "width", s.width.ToString()), CultureInfo.InvariantCulture);
 			s.height = int.Parse(Get(args, "height", s.height.ToString()), CultureInfo.InvariantCulture);
 			s.frames = int.Parse(Get(args, "frames", s.frames.ToString()), CultureInfo.InvariantCulture);
@@ -32,7 +36,7 @@ namespace Player
 		{
 			int i = Array.IndexOf(args, "--" + name);
 			if (i >= 0 && i + 1 < args.Length) return args[i + 1];
-			return Environment.GetEnvironmentVariable("GAME_" + name.ToUpperInvariant()) ?? fallback;
+			return Environment.GetEnvironmentVariable("GAME_" + name.ToUpperInvariant().Replace('-', '_')) ?? fallback;
 		}
 	}
 }

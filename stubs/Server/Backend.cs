@@ -18,6 +18,7 @@ namespace Server
 		public string loginId;
 		public string password;
 		public string nickName;
+		public readonly Dictionary<string, JsonNode> attributes = new Dictionary<string, JsonNode>();
 	}
 
 	public class Backend
@@ -108,6 +109,7 @@ namespace Server
 		{
 			Log("edge connection from " + client.Client.RemoteEndPoint);
 			NetworkStream stream = client.GetStream();
+			Player current = null;
 			while (true)
 			{
 				byte[] header = ReadExactly(stream, 4);
@@ -116,7 +118,7 @@ namespace Server
 				byte[] body = ReadExactly(stream, length);
 				if (body == null || body[0] != (byte)'J') break;
 				JsonObject request = JsonNode.Parse(new MemoryStream(body, 1, length - 1)).AsObject();
-				JsonObject reply = Handle(request);
+				JsonObject reply = Handle(request, ref current);
 				reply["cls"] = "CGSRunnableResponseMessage";
 				reply["transaction"] = request["transaction"]?.DeepClone();
 				reply["passthrough"] = request["passthrough"]?.DeepClone();
@@ -143,18 +145,64 @@ namespace Server
 			return buffer;
 		}
 
-		JsonObject Handle(JsonObject request)
+		JsonObject Handle(JsonObject request, ref Player current)
 		{
 			string cls = (string)request["cls"];
-			Log("request " + cls + " transaction " + request["transaction"]);
+			Log("request " + cls + " transaction " + request["transaction"] + " passthrough " + request["passthrough"]);
 			switch (cls)
 			{
-				case "AuthenticatePlayerMessage": return Authenticate(request);
+				case "AuthenticatePlayerMessage": return Authenticate(request, ref current);
+				case "SetAttributesMessage": return SetAttributes(request, current);
+				case "GetAttributesMessage": return GetAttributes(request, current);
 				default: return new JsonObject { ["status"] = "CANNOT_PROCESS_REQUEST" };
 			}
 		}
 
-		JsonObject Authenticate(JsonObject request)
+		// Attribute requests of the older API answer with status_code (0 when done) and status_message
+		static JsonObject AttributeStatus(int code, string message)
+		{
+			return new JsonObject { ["status_code"] = code, ["status_message"] = message };
+		}
+
+		JsonObject SetAttributes(JsonObject request, Player player)
+		{
+			if (player == null) return AttributeStatus(1, "NOT_LOGGED_IN");
+			lock (player.attributes)
+			{
+				foreach (JsonNode attribute in request["attributes"].AsArray())
+				{
+					string key = attribute["namespace"] + "/" + attribute["name"];
+					player.attributes[key] = attribute["value"]?.DeepClone();
+					Log("player " + player.playerId + " saved " + key + " = " + attribute["value"]?.ToJsonString());
+				}
+			}
+			return AttributeStatus(0, null);
+		}
+
+		JsonObject GetAttributes(JsonObject request, Player player)
+		{
+			if (player == null) return AttributeStatus(1, "NOT_LOGGED_IN");
+			JsonArray found = new JsonArray();
+			lock (player.attributes)
+			{
+				foreach (JsonNode identifier in request["attributes"].AsArray())
+				{
+					JsonNode value;
+					if (player.attributes.TryGetValue(identifier["namespace"] + "/" + identifier["name"], out value))
+					{
+						JsonObject attribute = identifier.DeepClone().AsObject();
+						attribute["value"] = value?.DeepClone();
+						found.Add(attribute);
+					}
+				}
+			}
+			Log("player " + player.playerId + " read " + found.Count + " of " + request["attributes"].AsArray().Count + " attributes");
+			JsonObject reply = AttributeStatus(0, null);
+			reply["attributes"] = found;
+			return reply;
+		}
+
+		JsonObject Authenticate(JsonObject request, ref Player current)
 		{
 			string loginId = (string)request["loginId"];
 			string password = (string)request["password"];
@@ -175,6 +223,7 @@ namespace Server
 				return new JsonObject { ["status"] = "AUTHENTICATION_FAILURE" };
 			}
 			Log("player " + player.playerId + " (" + loginId + ") logged in");
+			current = player;
 			return new JsonObject
 			{
 				["status"] = null,

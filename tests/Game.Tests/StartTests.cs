@@ -6,10 +6,10 @@ namespace Game.Tests
 {
 	public class StartTests
 	{
-		class QuitOnSecondFrame : MonoBehaviour
+		// Ends the run once the login has come back
+		class QuitAfterLogin : MonoBehaviour
 		{
-			int frames;
-			void Update() { if (++frames == 2) Application.Quit(); }
+			void Update() { if (FindObjectOfType<GluonManager>()._LoginStep == LOGIN_STEP.LS_GLUON_DOWNLOAD_GUILD_ID) Application.Quit(); }
 		}
 
 		static List<string> CaptureLog(LogType type)
@@ -20,22 +20,24 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void S1_BootSceneWakesAndStartsItsManagersAndQuitEndsTheRun()
+		public void S1_BootSceneSetsItsManagersGoingAndWithNoBackendTheLoginFailsAndSaysSo()
 		{
 			PlayerLoop.Reset();
 			List<string> logs = CaptureLog(LogType.Log);
-			Player.BootScene.Build(new Player.Settings());
-			new GameObject("quitter").AddComponent<QuitOnSecondFrame>();
+			List<string> errors = CaptureLog(LogType.Error);
+			Player.BootScene.Build(new Player.Settings { port = BackendTests.FreePort(), httpPort = BackendTests.FreePort() });
+			new GameObject("quitter").AddComponent<QuitAfterLogin>();
 
-			int frames = PlayerLoop.Run(100, 0, false);
+			int frames = PlayerLoop.Run(300, 0, true);
 
-			Assert.Equal(2, frames);
 			Assert.True(PlayerLoop.QuitRequested);
-			Assert.False(Object.FindObjectOfType<GluonManager>().enabled);
+			Assert.True(frames < 300);
 			Assert.NotNull(Object.FindObjectOfType<EW3DownloadManager>());
 			Assert.NotNull(Object.FindObjectOfType<HackValidator>());
 			Assert.Same(Camera.main.gameObject, Object.FindObjectOfType<PostProcessManager>().gameObject);
 			Assert.Contains("!_hasStarted", logs);
+			Assert.Contains("Gluon login failed for player", errors);
+			Assert.DoesNotContain(errors, e => e.Contains("MALICIOUS"));
 		}
 
 		[Fact]

@@ -84,10 +84,31 @@ namespace zenmetor.Gluon
 
 		public void SendAttributeRequestWithCallback(GetAttributesMessage message, Action<GetAttributesMessage> callback)
 		{
+			SendWithPassthrough(message, callback);
 		}
 
 		public void SendAttributeRequestWithCallback(SetAttributesMessage message, Action<SetAttributesMessage> callback)
 		{
+			SendWithPassthrough(message, callback);
+		}
+
+		// Sends the message's fields with its class name; the reply, matched by passthrough, is
+		// copied back into the message (status_code, status_message) before the callback
+		private static void SendWithPassthrough<T>(T message, Action<T> callback)
+		{
+			string passthrough = GluonClient.NextTransaction();
+			GluonClient.Instance.RegisterForMessage(passthrough, delegate(object reply)
+			{
+				MessageFields.Fill(message, ((zenmetor.Gluon.Game.Generated.CGSRunnableResponseMessage)reply).values);
+				if (callback != null)
+				{
+					callback(message);
+				}
+			});
+			System.Text.Json.Nodes.JsonObject request = (System.Text.Json.Nodes.JsonObject)MessageFields.ToJson(message);
+			request["cls"] = typeof(T).Name;
+			request["passthrough"] = passthrough;
+			GluonClient.SendMessage(request);
 		}
 
 		public void SendUnreliableToCustomGameServerWithCallback(CustomGameServerMessage message)

@@ -114,7 +114,7 @@ namespace zenmetor.Gluon
 		{
 		}
 		
-		private static GluonClient Instance
+		internal static GluonClient Instance
 		{
 			get
 			{
@@ -231,6 +231,11 @@ namespace zenmetor.Gluon
 		
 		public static void SendMessage(object message)
 		{
+			if (Instance.connection == null)
+			{
+				Instance.LogMessage("Not connected: message not sent", LogLevel.Error, LOGID_SDK);
+				return;
+			}
 			Instance.connection.Send(message);
 		}
 		

@@ -45,6 +45,10 @@ namespace zenmetor.Gluon
 			{
 				return null;
 			}
+			if (value is JsonNode)
+			{
+				return ((JsonNode)value).DeepClone();
+			}
 			if (value is string)
 			{
 				return JsonValue.Create((string)value);

@@ -1,0 +1,120 @@
+using System.Collections.Generic;
+using System.Threading;
+using UnityEngine;
+using Xunit;
+using zenmetor.Gluon.Game;
+
+namespace Game.Tests
+{
+	public class GluonManagerTests
+	{
+		static Server.Backend StartBackend()
+		{
+			Server.Backend backend = new Server.Backend(0, 0);
+			backend.Start();
+			return backend;
+		}
+
+		// The player's boot scene pointed at the backend, run until the login step is reached
+		static GluonManager BootAndLogIn(Server.Backend backend)
+		{
+			PlayerLoop.Reset();
+			Player.Settings settings = new Player.Settings { port = backend.EdgePort, httpPort = backend.HttpPort, user = "carol", sid = "s3" };
+			Player.BootScene.Build(settings);
+			GluonManager manager = Object.FindObjectOfType<GluonManager>();
+			RunUntil(() => manager._LoginStep == LOGIN_STEP.LS_LOGIN_SUCCESS);
+			return manager;
+		}
+
+		static void RunUntil(System.Func<bool> done)
+		{
+			for (int i = 0; i < 300 && !done(); i++)
+			{
+				PlayerLoop.Frame();
+				Thread.Sleep(10);
+			}
+		}
+
+		static bool Logged(Server.Backend backend, string start)
+		{
+			lock (backend.log) return backend.log.Exists(l => l.StartsWith(start));
+		}
+
+		[Fact]
+		public void B1_BootSceneLogsInAndBuildsTheMailbox()
+		{
+			Server.Backend backend = StartBackend();
+			try
+			{
+				GluonManager manager = BootAndLogIn(backend);
+				Assert.Equal(LOGIN_STEP.LS_LOGIN_SUCCESS, manager._LoginStep);
+				Assert.True(GameMainManager.m_bGluonLogined);
+				Assert.Equal("s3", backend.players["carol"].password);
+				Assert.True(Logged(backend, "request GetAttributesMessage"));
+			}
+			finally { PlayerLoop.Reset(); backend.Stop(); }
+		}
+
+		[Fact]
+		public void B1_InitializeWithoutLoginGluonSendsNothing()
+		{
+			Server.Backend backend = StartBackend();
+			try
+			{
+				PlayerLoop.Reset();
+				zenmetor.Gluon.Config.edgeDistribtorUri = "127.0.0.1:" + backend.HttpPort + "/edgeServer";
+				GluonManager manager = new GameObject("GluonManager").AddComponent<GluonManager>();
+				manager.Initialize();
+				RunUntil(() => false);
+				Assert.Equal(LOGIN_STEP.LS_LOGIN_NULL, manager._LoginStep);
+				Assert.Single(backend.log);
+			}
+			finally { PlayerLoop.Reset(); backend.Stop(); }
+		}
+
+		[Fact]
+		public void B2_B3_SavedAttributesAreStoredAndReadBack()
+		{
+			Server.Backend backend = StartBackend();
+			try
+			{
+				GluonManager manager = BootAndLogIn(backend);
+				EarthWarManager.Instance._mageData.data = new[] { new EarthWarManager.MageData.Entry { type = EnumRole.er_MAGE } };
+				bool saved = false;
+				manager.SetSaveAttributesDelegate(() => saved = true);
+				AttributeValue shared = new AttributeValue { _sValue = "gold=3", _enumType = AttributeEnumType.MIXED_TEXT };
+				manager.SaveMyAttributes(new List<PlayerAttribute> { new PlayerAttribute("GLUON", "account_shared", shared, false) });
+				RunUntil(() => saved);
+
+				Assert.True(saved);
+				Dictionary<string, System.Text.Json.Nodes.JsonNode> stored = backend.players["carol"].attributes;
+				Assert.Equal("gold=3", (string)stored["GLUON/account_shared"]["sValue"]);
+				Assert.Equal("er_MAGE", (string)stored["GLUON/latest_character"]["sValue"]);
+
+				List<string> errors = new List<string>();
+				Application.logMessageReceived += (text, stack, type) => { if (type == LogType.Error) errors.Add(text); };
+				manager.DownloadAccountAttributes();
+				RunUntil(() => Logged(backend, "player p1 read 1 of 3"));
+				PlayerLoop.Frame();
+				Assert.True(Logged(backend, "player p1 read 1 of 3"));
+				Assert.Empty(errors);
+			}
+			finally { PlayerLoop.Reset(); backend.Stop(); }
+		}
+
+		[Fact]
+		public void B2_B3_BeforeLoginNothingIsSent()
+		{
+			PlayerLoop.Reset();
+			List<string> errors = new List<string>();
+			Application.logMessageReceived += (text, stack, type) => { if (type == LogType.Error) errors.Add(text); };
+			GluonManager manager = new GameObject("GluonManager").AddComponent<GluonManager>();
+			List<PlayerAttribute> attributes = new List<PlayerAttribute>();
+			manager.SaveMyAttributes(attributes);
+			manager.DownloadAccountAttributes();
+			Assert.Same(attributes, manager._PlayerAttributes);
+			Assert.Empty(attributes);
+			Assert.Equal(new[] { "LS_LOGIN_FAILED" }, errors);
+		}
+	}
+}
