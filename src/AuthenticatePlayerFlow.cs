@@ -130,6 +130,11 @@ public class AuthenticatePlayerFlow
 	
 	public void ChangeNickName(string currentName, string proposedName, OnChangedNickName onChange, float? timeout)
 	{
+		_proposedName = proposedName;
+		onChangedNickname = onChange;
+		changeNickNameMessage = new ChangeNickNameMessage();
+		changeNickNameMessage.request = new ChangeNickNameRequest(currentName, proposedName);
+		changeNickNameMessage.Send(OnChangeNickName, timeout ?? 7.5f);
 	}
 
 
@@ -186,5 +191,9 @@ public class AuthenticatePlayerFlow
 	
 	private void OnChangeNickName(ChangeNickNameMessage message)
 	{
+		if (onChangedNickname != null)
+		{
+			onChangedNickname(message.response.success, message.response.suggestedNames);
+		}
 	}
 }

@@ -34,6 +34,11 @@ public class EarthWarManager : MonoBehaviour
 
 	public static void C_Destroy()
 	{
+		if (Instance != null)
+		{
+			Destroy(Instance.gameObject);
+			Instance = null;
+		}
 	}
 
 	public class MageData

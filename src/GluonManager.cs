@@ -197,7 +197,7 @@ public partial class GluonManager : MonoBehaviour
 		}
 		MB_Dialog.ShowGluon(GluonDialogMediator.GLUON_DISCONNECT, -1);
 		EarthWarManager.LogError("OnDisconnected!!! Init Gluon");
-		zenmetor.Gluon.Gluon.Instance.Init(OnLogMessage, OnException);
+		zenmetor.Gluon.Gluon.Instance.Init(OnLogMessage, OnException, OnDisconnected);
 	}
 
 	/// <summary>
@@ -264,7 +264,7 @@ public partial class GluonManager : MonoBehaviour
 		switch (_LoginStep)
 		{
 		case LOGIN_STEP.LS_LOGIN_BEGIN:
-			zenmetor.Gluon.Gluon.Instance.Init(OnLogMessage, OnException);
+			zenmetor.Gluon.Gluon.Instance.Init(OnLogMessage, OnException, OnDisconnected);
 			// The endpoint is assigned between Init and Login, so a CurEndPoint change made after
 			// this step does not affect this login.
 			zenmetor.Gluon.Gluon.Endpoint = _endPoint;   

@@ -174,6 +174,8 @@ namespace Gluon
 		private string m_proposedName;
 		public ChangeNickNameRequest(string currentName, string proposedName)
 		{
+			m_currentName = currentName;
+			m_proposedName = proposedName;
 		}
 		public ChangeNickNameRequest(string currentName, string proposedName, string passthrough)
 		{
@@ -187,7 +189,7 @@ namespace Gluon
 		public ChangeNickNameResponse()
 		{
 		}
-		public List<string> suggestedNames { set {} }
+		public List<string> suggestedNames { get { return m_suggestedNames; } set {} }
 	}
 }
 }

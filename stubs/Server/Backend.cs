@@ -19,6 +19,7 @@ namespace Server
 		public string password;
 		public string nickName;
 		public readonly Dictionary<string, JsonNode> attributes = new Dictionary<string, JsonNode>();
+		internal TcpClient connection;
 	}
 
 	public class Backend
@@ -122,15 +123,52 @@ namespace Server
 				reply["cls"] = "CGSRunnableResponseMessage";
 				reply["transaction"] = request["transaction"]?.DeepClone();
 				reply["passthrough"] = request["passthrough"]?.DeepClone();
-				byte[] json = Encoding.UTF8.GetBytes(reply.ToJsonString());
-				byte[] frame = new byte[5 + json.Length];
-				int size = 1 + json.Length;
-				frame[0] = (byte)(size >> 24); frame[1] = (byte)(size >> 16); frame[2] = (byte)(size >> 8); frame[3] = (byte)size;
-				frame[4] = (byte)'J';
-				Buffer.BlockCopy(json, 0, frame, 5, json.Length);
-				stream.Write(frame, 0, frame.Length);
+				if (current != null) current.connection = client;
+				Write(client, reply);
 			}
 			Log("edge connection closed");
+		}
+
+		static void Write(TcpClient client, JsonObject message)
+		{
+			byte[] json = Encoding.UTF8.GetBytes(message.ToJsonString());
+			byte[] frame = new byte[5 + json.Length];
+			int size = 1 + json.Length;
+			frame[0] = (byte)(size >> 24); frame[1] = (byte)(size >> 16); frame[2] = (byte)(size >> 8); frame[3] = (byte)size;
+			frame[4] = (byte)'J';
+			Buffer.BlockCopy(json, 0, frame, 5, json.Length);
+			lock (client) client.GetStream().Write(frame, 0, frame.Length);
+		}
+
+		Player Connected(string loginId)
+		{
+			lock (players)
+			{
+				Player player;
+				return players.TryGetValue(loginId, out player) && player.connection != null ? player : null;
+			}
+		}
+
+		/// <summary>Sends a notification (its "cls" names the kind) to a logged-in player; false when not connected.</summary>
+		public bool Push(string loginId, JsonObject notification)
+		{
+			Player player = Connected(loginId);
+			if (player == null) return false;
+			Log("push " + notification["cls"] + " to " + player.playerId);
+			Write(player.connection, notification);
+			return true;
+		}
+
+		/// <summary>Tells a logged-in player why (Banned, ClientIdle, LogOut) and closes its connection.</summary>
+		public bool Close(string loginId, string reason)
+		{
+			Player player = Connected(loginId);
+			if (player == null) return false;
+			Log("closing " + player.playerId + ": " + reason);
+			Write(player.connection, new JsonObject { ["cls"] = "DisconnectionNotification", ["disconnectionReason"] = reason });
+			player.connection.Client.Shutdown(SocketShutdown.Both);
+			player.connection = null;
+			return true;
 		}
 
 		static byte[] ReadExactly(Stream stream, int count)
@@ -154,6 +192,7 @@ namespace Server
 				case "AuthenticatePlayerMessage": return Authenticate(request, ref current);
 				case "SetAttributesMessage": return SetAttributes(request, current);
 				case "GetAttributesMessage": return GetAttributes(request, current);
+				case "ChangeNickNameMessage": return ChangeNickName(request, current);
 				default: return new JsonObject { ["status"] = "CANNOT_PROCESS_REQUEST" };
 			}
 		}
@@ -200,6 +239,27 @@ namespace Server
 			JsonObject reply = AttributeStatus(0, null);
 			reply["attributes"] = found;
 			return reply;
+		}
+
+		JsonObject ChangeNickName(JsonObject request, Player player)
+		{
+			if (player == null) return new JsonObject { ["status"] = "NOT_LOGGED_IN" };
+			string proposed = (string)request["proposedName"];
+			if ((string)request["currentName"] != player.nickName) return new JsonObject { ["status"] = "CURRENT_NICKNAME_INVALID" };
+			lock (players)
+			{
+				foreach (Player other in players.Values)
+				{
+					if (other != player && other.nickName == proposed)
+					{
+						Log("refused nickname " + proposed + " for " + player.playerId + ": taken");
+						return new JsonObject { ["status"] = "ACCOUNT_NAME_TAKEN" };
+					}
+				}
+				player.nickName = proposed;
+			}
+			Log("player " + player.playerId + " is now " + proposed);
+			return new JsonObject { ["status"] = null };
 		}
 
 		JsonObject Authenticate(JsonObject request, ref Player current)

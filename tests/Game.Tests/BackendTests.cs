@@ -22,7 +22,7 @@ namespace Game.Tests
 		}
 
 		// The calls GluonManager.CheckLogin makes, then frames until the callback comes
-		static bool? Login(int edgePort, int httpPort, string loginId, string password, List<string> sdkLog)
+		internal static bool? Login(int edgePort, int httpPort, string loginId, string password, List<string> sdkLog)
 		{
 			PlayerLoop.Reset();
 			Config.edgeDistribtorUri = "127.0.0.1:" + httpPort + "/edgeServer";
@@ -69,6 +69,59 @@ namespace Game.Tests
 			Assert.False(Login(FreePort(), FreePort(), "bob", "sid", sdkLog));
 			Assert.Contains("Could not connect to the edge server", sdkLog);
 			PlayerLoop.Reset();
+		}
+
+		internal static void RunUntil(System.Func<bool> done)
+		{
+			for (int i = 0; i < 300 && !done(); i++)
+			{
+				PlayerLoop.Frame();
+				Thread.Sleep(10);
+			}
+		}
+
+		[Fact]
+		public void B4_PushedNotificationReachesTheCallbackUntilRemoved()
+		{
+			Server.Backend backend = new Server.Backend(0, 0);
+			backend.Start();
+			try
+			{
+				Assert.True(Login(backend.EdgePort, backend.HttpPort, "dave", "d", new List<string>()));
+				List<string> payloads = new List<string>();
+				zenmetor.Gluon.Gluon.OnCustomGameServerNotification callback = payload => payloads.Add(payload.ToString());
+				zenmetor.Gluon.Gluon.Instance.AddCustomGameServerCallback(callback);
+				System.Text.Json.Nodes.JsonObject notification = new System.Text.Json.Nodes.JsonObject { ["cls"] = "CGSOnCustomGameServerNotification", ["payload"] = new System.Text.Json.Nodes.JsonObject { ["gift"] = 3 } };
+				Assert.True(backend.Push("dave", notification));
+				RunUntil(() => payloads.Count > 0);
+				Assert.Equal(new[] { "{\"gift\":3}" }, payloads);
+
+				zenmetor.Gluon.Gluon.Instance.RemoveCustomGameServerCallback(callback);
+				backend.Push("dave", (System.Text.Json.Nodes.JsonObject)notification.DeepClone());
+				RunUntil(() => false);
+				Assert.Single(payloads);
+			}
+			finally { PlayerLoop.Reset(); backend.Stop(); }
+		}
+
+		[Fact]
+		public void B5_FreeNicknameAcceptedTakenOneRefused()
+		{
+			Server.Backend backend = new Server.Backend(0, 0);
+			backend.Start();
+			try
+			{
+				Assert.True(Login(backend.EdgePort, backend.HttpPort, "erin", "e", new List<string>()));
+				Assert.True(Login(backend.EdgePort, backend.HttpPort, "fred", "f", new List<string>()));
+				List<bool> outcomes = new List<bool>();
+				zenmetor.Gluon.Gluon.Instance.ChangeNickName("fred", "frederic", (ok, names) => outcomes.Add(ok), null);
+				RunUntil(() => outcomes.Count == 1);
+				zenmetor.Gluon.Gluon.Instance.ChangeNickName("frederic", "erin", (ok, names) => outcomes.Add(ok), 2f);
+				RunUntil(() => outcomes.Count == 2);
+				Assert.Equal(new[] { true, false }, outcomes);
+				Assert.Equal("frederic", backend.players["fred"].nickName);
+			}
+			finally { PlayerLoop.Reset(); backend.Stop(); }
 		}
 
 		[Fact]

@@ -103,6 +103,47 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void B6_BanFromTheServerShowsTheDialogClearsTheLoginAndQuitsWhenPressed()
+		{
+			Server.Backend backend = StartBackend();
+			try
+			{
+				List<string> logs = new List<string>();
+				Application.logMessageReceived += (text, stack, type) => logs.Add(text);
+				BootAndLogIn(backend);
+				Assert.True(backend.Close("carol", "Banned"));
+				RunUntil(() => !GameMainManager.m_bGluonLogined);
+
+				Assert.Contains("Dialog GT_OPERATION_FAILED_BODY: Account banned! [IB_OK]", logs);
+				Assert.Contains("Gluon dialog 0 (-1)", logs);
+				Assert.Null(EarthWarManager.Instance);
+				Assert.False(PlayerLoop.QuitRequested);
+				DialogBoxMediator.OnButtonClick(ID_BUTTON.IB_OK);
+				Assert.True(PlayerLoop.QuitRequested);
+			}
+			finally { PlayerLoop.Reset(); backend.Stop(); }
+		}
+
+		[Fact]
+		public void B6_IdleCloseBlocksLoginAndResetWhileNotConnectedAnswersFalse()
+		{
+			Server.Backend backend = StartBackend();
+			try
+			{
+				SFSLogin.IsLoginBlockByDisconnect = false;
+				BootAndLogIn(backend);
+				Assert.True(backend.Close("carol", "ClientIdle"));
+				RunUntil(() => SFSLogin.IsLoginBlockByDisconnect);
+				Assert.True(SFSLogin.IsLoginBlockByDisconnect);
+
+				bool? reset = null;
+				((zenmetor.Gluon.GluonImpl)zenmetor.Gluon.Gluon.Instance).Reset(done => reset = done);
+				Assert.False(reset);
+			}
+			finally { PlayerLoop.Reset(); backend.Stop(); }
+		}
+
+		[Fact]
 		public void B2_B3_BeforeLoginNothingIsSent()
 		{
 			PlayerLoop.Reset();

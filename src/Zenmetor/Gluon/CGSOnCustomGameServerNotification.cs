@@ -2,6 +2,6 @@ namespace zenmetor.Gluon
 {
 	public class CGSOnCustomGameServerNotification
 	{
-		public object payload;
+		public SystemSafeObject payload;
 	}
 }

@@ -75,9 +75,9 @@ namespace zenmetor.Gluon
 		{
 		}
 
-		public void Init(GluonClient.OnLogMessageDelegate onLogMessage, GluonClient.OnExceptionDelegate onException)
+		public void Init(GluonClient.OnLogMessageDelegate onLogMessage, GluonClient.OnExceptionDelegate onException, GluonClient.OnDisconnectedDelegateWithDescription onDisconnected = null)
 		{
-			this.InitGluon(null, null, onLogMessage, null, onException);
+			this.InitGluon(null, null, onLogMessage, onDisconnected, onException);
 		}
 
 		public abstract void Login(string loginId, string password, Action<bool> onLogin);

@@ -42,6 +42,7 @@ namespace zenmetor.Gluon
 		private string heartbeatPassthrough;
 		
 		public string disconnectReasonDescription;
+		private DisconnectReason? announcedReason;
 		
 		public delegate void OnConnectedDelegate(bool success);
 		public GluonClient.OnConnectedDelegate OnConnected;
@@ -369,6 +370,11 @@ namespace zenmetor.Gluon
 		
 		private void OnEdgeDisconnect(DisconnectReason reason)
 		{
+			if (reason == DisconnectReason.Unknown && announcedReason != null)
+			{
+				reason = announcedReason.Value;
+			}
+			announcedReason = null;
 			state = ClientState.Disconnected;
 			connection = null;
 			LogMessage("Disconnected from the edge server: " + reason, LogLevel.Info, LOGID_SDK);
@@ -412,6 +418,17 @@ namespace zenmetor.Gluon
 				callback(raw);
 				return;
 			}
+			if (raw.cls == typeof(DisconnectionNotification).Name)
+			{
+				// the server says why it is about to close the connection
+				disconnectReasonDescription = raw.values["disconnectionReason"].GetString();
+				DisconnectReason reason;
+				if (Enum.TryParse(disconnectReasonDescription, true, out reason))
+				{
+					announcedReason = reason;
+				}
+				return;
+			}
 			foreach (KeyValuePair<Type, PlatformMessageDelegate> handler in typeHandlers)
 			{
 				if (handler.Key.Name == raw.cls)
@@ -419,8 +436,10 @@ namespace zenmetor.Gluon
 					object notification = Activator.CreateInstance(handler.Key, true);
 					MessageFields.Fill(notification, raw.values);
 					handler.Value(notification);
+					return;
 				}
 			}
+			LogMessage("Unhandled message " + raw.cls, LogLevel.Warning, LOGID_SDK);
 		}
 		
 		public void ResetHeartbeatState()

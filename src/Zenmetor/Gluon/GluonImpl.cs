@@ -234,6 +234,7 @@ namespace zenmetor.Gluon
 
 		private void OnDisconnectForReset()
 		{
+			GluonClient.RemoveEventHandler(new GluonClient.DisconnectedDelegate(this.OnDisconnectForReset));
 			Gluon.Print("Gluon reset", false);
 			if (this.onResetInternal != null)
 			{
@@ -491,7 +492,10 @@ namespace zenmetor.Gluon
 		private void OnDisconnectedForLogoutFacebook()
 		{
 			GluonClient.RemoveEventHandler(new GluonClient.DisconnectedDelegate(this.OnDisconnectedForLogoutFacebook));
-			base.OnLoginStateChanged(false, false);
+			if (base.OnLoginStateChanged != null)
+			{
+				base.OnLoginStateChanged(false, false);
+			}
 			this.authenticatePlayerFlow.player = null;
 			this.ResetCachedValuesOnLogout();
 			if (this.onLogoutFacebookInternal != null)
@@ -574,7 +578,10 @@ namespace zenmetor.Gluon
 		private void OnDisconnectedForLogoutEmail()
 		{
 			GluonClient.RemoveEventHandler(new GluonClient.DisconnectedDelegate(this.OnDisconnectedForLogoutEmail));
-			base.OnLoginStateChanged(false, false);
+			if (base.OnLoginStateChanged != null)
+			{
+				base.OnLoginStateChanged(false, false);
+			}
 			this.authenticatePlayerFlow.player = null;
 			this.ResetCachedValuesOnLogout();
 			if (this.onLogoutEmailInternal != null)

@@ -61,6 +61,10 @@ namespace zenmetor.Gluon
 			{
 				return JsonValue.Create(Convert.ToDouble(value));
 			}
+			if (value is SystemSafeObject)
+			{
+				return JsonNode.Parse(value.ToString());
+			}
 			if (value is Enum || value is SystemSafeString)
 			{
 				return JsonValue.Create(value.ToString());
@@ -121,6 +125,10 @@ namespace zenmetor.Gluon
 			if (type == typeof(SystemSafeString))
 			{
 				return new SystemSafeString(value.GetString());
+			}
+			if (type == typeof(SystemSafeObject))
+			{
+				return new SystemSafeObject(value.GetRawText());
 			}
 			if (type == typeof(object))
 			{
