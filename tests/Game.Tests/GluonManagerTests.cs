@@ -28,11 +28,7 @@ namespace Game.Tests
 
 		static void RunUntil(System.Func<bool> done)
 		{
-			for (int i = 0; i < 300 && !done(); i++)
-			{
-				PlayerLoop.Frame();
-				Thread.Sleep(10);
-			}
+			BackendTests.RunUntil(done);
 		}
 
 		static bool Logged(Server.Backend backend, string start)
