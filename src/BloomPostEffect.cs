@@ -95,6 +95,7 @@ public partial class BloomPostEffect : PostEffect
 		_settings = ( config == null ) ?
 		            null
 		            : config.CreateOrReplaceEffectSetting<BloomPostEffectSettings>(_settings);
+		RealizeTargets();
 	}
 
 	public override void PatchCompose(PostProcessConfiguration config, Material composeMaterial)

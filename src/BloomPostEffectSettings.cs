@@ -16,9 +16,19 @@ public partial class BloomPostEffectSettings : PostEffectSettings
 
 	public override void Clone( PostEffectSettings other )
 	{
+		BloomPostEffectSettings o = (BloomPostEffectSettings)other;
+		masked = o.masked;
+		blackThreshold = o.blackThreshold;
+		intensity = o.intensity;
+		blurSpread = o.blurSpread;
 	}
 
 	public override void Blend( PostEffectSettings fromSettings, PostEffectSettings toSettings, float lerpTime )
 	{
+		BloomPostEffectSettings from = (BloomPostEffectSettings)fromSettings;
+		BloomPostEffectSettings to = (BloomPostEffectSettings)toSettings;
+		blackThreshold = Mathf.Lerp( from.blackThreshold, to.blackThreshold, lerpTime );
+		intensity = Mathf.Lerp( from.intensity, to.intensity, lerpTime );
+		blurSpread = Mathf.Lerp( from.blurSpread, to.blurSpread, lerpTime );
 	}
 }

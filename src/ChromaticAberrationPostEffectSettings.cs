@@ -13,9 +13,14 @@ public partial class ChromaticAberrationPostEffectSettings : PostEffectSettings
 
 	public override void Clone( PostEffectSettings other )
 	{
+		ChromaticAberrationPostEffectSettings o = (ChromaticAberrationPostEffectSettings)other;
+		aberration = o.aberration;
 	}
 
 	public override void Blend( PostEffectSettings fromSettings, PostEffectSettings toSettings, float lerpTime )
 	{
+		ChromaticAberrationPostEffectSettings from = (ChromaticAberrationPostEffectSettings)fromSettings;
+		ChromaticAberrationPostEffectSettings to = (ChromaticAberrationPostEffectSettings)toSettings;
+		aberration = Mathf.Lerp( from.aberration, to.aberration, lerpTime );
 	}
 }

@@ -26,10 +26,25 @@ public partial class ColorCorrectionPostEffectSettings : PostEffectSettings
 
 	public override void Clone( PostEffectSettings other )
 	{
+		ColorCorrectionPostEffectSettings o = (ColorCorrectionPostEffectSettings)other;
+		red = o.red;
+		green = o.green;
+		blue = o.blue;
+		brightness = o.brightness;
+		contrast = o.contrast;
+		gamma = o.gamma;
+		assetPath = o.assetPath;
+		assetName = o.assetName;
+		colorCorrectionRamp = o.colorCorrectionRamp;
 	}
 
 	public override void Blend( PostEffectSettings fromSettings, PostEffectSettings toSettings, float lerpTime )
 	{
+		ColorCorrectionPostEffectSettings from = (ColorCorrectionPostEffectSettings)fromSettings;
+		ColorCorrectionPostEffectSettings to = (ColorCorrectionPostEffectSettings)toSettings;
+		brightness = Mathf.Lerp( from.brightness, to.brightness, lerpTime );
+		contrast = Mathf.Lerp( from.contrast, to.contrast, lerpTime );
+		gamma = Mathf.Lerp( from.gamma, to.gamma, lerpTime );
 	}
 
 	public void UpdateColorCorrectionRamp()

@@ -104,6 +104,7 @@ public partial class DepthOfFieldPostEffect : PostEffect
 		_settings = ( config == null ) ?
 		            null
 		            : config.CreateOrReplaceEffectSetting<DepthOfFieldPostEffectSettings>(_settings);
+		RealizeTargets();
 	}
 
 	public override void PatchCompose( PostProcessConfiguration config, Material composeMaterial )

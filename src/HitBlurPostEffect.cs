@@ -44,6 +44,9 @@ public class HitBlurPostEffect : PostEffect
     public override void Init()
     {
         base.Init();
+        _pass1Texture = new RenderTextureWrapper();
+        _pass2Texture = new RenderTextureWrapper();
+        _pass3Texture = new RenderTextureWrapper();
     }
 
     public override void Destroy()

@@ -18,4 +18,24 @@ public class HitBlurPostEffectSettings : PostEffectSettings
     {
         return new HitBlurPostEffectSettings();
     }
+
+    public override void Clone( PostEffectSettings other )
+    {
+        HitBlurPostEffectSettings o = (HitBlurPostEffectSettings)other;
+        targetAR = o.targetAR;
+        FadeDuration = o.FadeDuration;
+        BlurSpread = o.BlurSpread;
+        BlurTextureScale = o.BlurTextureScale;
+        Intensity = o.Intensity;
+    }
+
+    public override void Blend( PostEffectSettings fromSettings, PostEffectSettings toSettings, float lerpTime )
+    {
+        HitBlurPostEffectSettings from = (HitBlurPostEffectSettings)fromSettings;
+        HitBlurPostEffectSettings to = (HitBlurPostEffectSettings)toSettings;
+        FadeDuration = Mathf.Lerp( from.FadeDuration, to.FadeDuration, lerpTime );
+        BlurSpread = Mathf.Lerp( from.BlurSpread, to.BlurSpread, lerpTime );
+        BlurTextureScale = Mathf.Lerp( from.BlurTextureScale, to.BlurTextureScale, lerpTime );
+        Intensity = Mathf.Lerp( from.Intensity, to.Intensity, lerpTime );
+    }
 }

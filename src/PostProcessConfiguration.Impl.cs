@@ -52,7 +52,17 @@ public partial class PostProcessConfiguration
 
 	public T CreateOrReplaceEffectSetting<T>(T current) where T : PostEffectSettings
 	{
-		return GetEffectSetting<T>();
+		T source = GetEffectSetting<T>();
+		if (source == null)
+		{
+			return null;
+		}
+		if (current == null)
+		{
+			current = (T)source.CreateInstance();
+		}
+		current.Clone(source);
+		return current;
 	}
 
 	public PostEffectSettings CreateOrReplaceEffectSetting(PostEffectSettings template, Type type)
@@ -60,9 +70,19 @@ public partial class PostProcessConfiguration
 		PostEffectSettings settings;
 		if (!dictionary.TryGetValue(type, out settings))
 		{
-			settings = template.CreateInstance();
+			settings = (PostEffectSettings)gameObject.AddComponent(type);
 			AddSettings(settings);
 		}
 		return settings;
+	}
+
+	// Destroys the effects; PostEffects makes them again
+	public void DestroyEffects()
+	{
+		foreach (PostEffect effect in effects.Values)
+		{
+			effect.Destroy();
+		}
+		effects.Clear();
 	}
 }

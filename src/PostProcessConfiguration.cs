@@ -35,7 +35,7 @@ public partial class PostProcessConfiguration : MonoBehaviour
 	{
 		dictionary.Clear();
 		
-		foreach( UnityEngine.Object obj in transform )
+		foreach( UnityEngine.Object obj in GetComponentsInChildren<PostEffectSettings>() )
 		{
 			PostEffectSettings sett = obj as PostEffectSettings;
 			

@@ -22,9 +22,24 @@ public partial class PostProcessManager
 		return FindObjectOfType<PostProcessManager>();
 	}
 
+	// The frame's post-processing: the configuration ticked, then the program run from the screen
+	// target to the window
 	private void Execute()
 	{
 		PostProcessConfiguration config = _postProcessProgram.GetConfiguration();
+		if (config == null)
+		{
+			return;
+		}
+		if (_screenTextureWrapper == null || _screenTextureWrapper.GetUnityTexture() != _screenTexture)
+		{
+			_screenTextureWrapper = Wrap(_screenTexture, new SingleRenderTextureImpl(_screenTexture));
+		}
+		if (_windowWrapper == null || _windowWrapper.Width() != Screen.width || _windowWrapper.Height() != Screen.height)
+		{
+			_windowWrapper = Wrap(null, new SingleRenderTextureImpl(Screen.width, Screen.height));
+		}
+		config.Tick();
 		if (debugOutputEnable)
 		{
 			_postProcessProgram.ExecuteDebug(config, _screenTextureWrapper, _screenDepthTextureWrapper, _windowWrapper, debugAlpha);
@@ -40,9 +55,7 @@ public partial class PostProcessManager
 	{
 		texture.name = name;
 		texture.Create();
-		RenderTextureBaseImpl impl = new SingleRenderTextureImpl(texture);
-		RenderTextureWrapper wrapper = new RenderTextureWrapper(new PostEffectTextureRequirement(width, height, 0, false, texture.format));
-		wrapper.Init(ref impl);
+		RenderTextureWrapper wrapper = Wrap(texture, new SingleRenderTextureImpl(texture));
 		if (name == TEXTURE_NAME)
 		{
 			_screenTextureWrapper = wrapper;
@@ -55,6 +68,13 @@ public partial class PostProcessManager
 		{
 			_screenDepthTextureWrapper = wrapper;
 		}
+	}
+
+	private static RenderTextureWrapper Wrap(RenderTexture texture, RenderTextureBaseImpl impl)
+	{
+		RenderTextureWrapper wrapper = new RenderTextureWrapper(new PostEffectTextureRequirement(impl.Width(), impl.Height(), 0, false, RenderTextureFormat.ARGB32));
+		wrapper.Init(ref impl, texture);
+		return wrapper;
 	}
 
 	private T CreateInstance<T>() where T : Component

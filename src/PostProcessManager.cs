@@ -186,6 +186,7 @@ public partial class PostProcessManager : MonoBehaviour
 		
 			RenderTextureManager.CreateRenderTexture(out _screenTexture, TEXTURE_NAME, sizeX, sizeY, RenderTextureFormat.ARGB32, 24, FilterMode.Bilinear);
 		}
+		_haveTarget = true;
 	}
 
 	private void DestroyTargetBuffers()
@@ -243,6 +244,7 @@ public partial class PostProcessManager : MonoBehaviour
 	public void SetConfiguration( PostProcessConfiguration conf )
 	{
 		_hasStarted = true;
+		_currentConfiguration = _targetConfiguration = conf;
 		_postProcessBlendTime = _postProcessMaxBlendTime = 0.0f;
 		
 		if( _postProcessProgram != null )
@@ -300,6 +302,7 @@ public partial class PostProcessManager : MonoBehaviour
 			{
 				 RenderTextureManager.DestroyAllRenderTextures();
 				 RenderTextureManager.CreateAllRenderTextures();
+				 SetTargetBuffers();
 			}
 		}
 		

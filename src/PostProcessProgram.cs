@@ -15,6 +15,8 @@ public partial class PostProcessProgram
 
 	public PostProcessProgram( Shader composeShader, PostProcessConfiguration conf )
 	{
+		_composeMaterial = new Material( composeShader );
+		
 		if( !Shader.Find( DEBUG_OUTPUT_SHADER ).isSupported )
 			return;
 		
@@ -76,12 +78,22 @@ public partial class PostProcessProgram
 
 	public void Execute( PostProcessConfiguration config, RenderTextureWrapper source, RenderTextureWrapper sourceDepth, RenderTextureWrapper destination )
 	{
+		foreach( PostEffect effect in config.PostEffects )
+		{
+			for( int passIdx = 0; passIdx < effect.PassCount; ++passIdx )
+			{
+				effect.DoPass( config, source, sourceDepth, passIdx );
+			}
+		}
+		
 		if( _composeMaterial != null )
 		{
 			foreach( PostEffect effect in config.PostEffects )
 			{
 				effect.PatchCompose( config, _composeMaterial );
 			}
+			
+			RenderTextureManager.Blit( source, destination, _composeMaterial, 0 );
 		}
 	}
 
@@ -98,6 +110,8 @@ public partial class PostProcessProgram
 
 	public void DestroyResources()
 	{
+		if( _configuration != null )
+			_configuration.DestroyEffects();
 	}
     
 #endregion

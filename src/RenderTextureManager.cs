@@ -36,6 +36,9 @@ public class RenderTextureManager
 	}
     
 	public static List< UberRenderTexture > _uberTextures = null;
+	
+	// Every texture CreateRenderTexture made, released together by DestroyAllRenderTextures
+	private static List< RenderTexture > _createdTextures = new List< RenderTexture >();
     
 	private static void GenerateAtlas( ref Rect[] rect, out int sizeX, out int sizeY )
 	{
@@ -56,6 +59,12 @@ public class RenderTextureManager
     
 	public static void DestroyAllRenderTextures()
 	{
+		foreach(RenderTexture texture in _createdTextures)
+		{
+			texture.Release();
+		}
+		_createdTextures.Clear();
+		
 		if(_uberTextures != null)
 		{
 			foreach(UberRenderTexture texture in _uberTextures)
@@ -180,5 +189,6 @@ public class RenderTextureManager
 		renderTexture.name = name;
 		
 		renderTexture.Create();
+		_createdTextures.Add(renderTexture);
 	}
 }

@@ -4,6 +4,18 @@ public partial class RenderTextureWrapper
 {
 	private RenderTexture _texture;
 
+	// A wrapper whose texture realize makes
+	public RenderTextureWrapper()
+		: this( new PostEffectTextureRequirement( 0, 0, 0, false, RenderTextureFormat.ARGB32 ) )
+	{
+	}
+
+	public void Init(ref RenderTextureBaseImpl impl, RenderTexture texture)
+	{
+		Init(ref impl);
+		_texture = texture;
+	}
+
 	public int Width()
 	{
 		return _impl.Width();
@@ -21,7 +33,7 @@ public partial class RenderTextureWrapper
 
 	public void realize(int width, int height, int depthBits, RenderTextureFormat format, FilterMode filterMode, int antiAliasing, bool randomWrite)
 	{
-		if (_texture != null && _texture.width == width && _texture.height == height && _texture.format == format)
+		if (_texture != null && _texture.IsCreated() && _texture.width == width && _texture.height == height && _texture.format == format)
 		{
 			return;
 		}
@@ -31,7 +43,7 @@ public partial class RenderTextureWrapper
 		}
 		RenderTextureManager.CreateRenderTexture(out _texture, "realized", width, height, format, depthBits, filterMode);
 		RenderTextureBaseImpl impl = new SingleRenderTextureImpl(_texture);
-		Init(ref impl);
+		Init(ref impl, _texture);
 	}
 
 	public void drawTo(RenderTextureWrapper destination)

@@ -19,9 +19,17 @@ public class SideBlurPostEffectSettings : PostEffectSettings
 
     public override void Clone( PostEffectSettings other )
     {
+        SideBlurPostEffectSettings o = (SideBlurPostEffectSettings)other;
+        HitBlurSpread = o.HitBlurSpread;
+        VerticalOffset = o.VerticalOffset;
+        targetAR = o.targetAR;
     }
 
     public override void Blend( PostEffectSettings fromSettings, PostEffectSettings toSettings, float lerpTime )
     {
+        SideBlurPostEffectSettings from = (SideBlurPostEffectSettings)fromSettings;
+        SideBlurPostEffectSettings to = (SideBlurPostEffectSettings)toSettings;
+        HitBlurSpread = Mathf.Lerp( from.HitBlurSpread, to.HitBlurSpread, lerpTime );
+        VerticalOffset = Mathf.Lerp( from.VerticalOffset, to.VerticalOffset, lerpTime );
     }
 }

@@ -28,9 +28,40 @@ namespace Player
 			mainCamera.AddComponent<Camera>();
 			PostProcessManager postProcess = mainCamera.AddComponent<PostProcessManager>();
 			postProcess.composeShader = Shader.Find("Helios/Post Effect/Compose");
+			postProcess.defaultConfiguration = PostProcessConfiguration(mainCamera.transform);
+			mainCamera.AddComponent<PostProcessExample1>();
 
 			foreach (GameObject go in loading) go.SetActive(true);
 			loading.Clear();
+		}
+
+		// The camera's post-processing configuration: one child per effect's settings, with their inspector values
+		public static PostProcessConfiguration PostProcessConfiguration(Transform camera)
+		{
+			GameObject go = new GameObject("PostProcessConfiguration");
+			go.transform.SetParent(camera);
+			PostProcessConfiguration configuration = go.AddComponent<PostProcessConfiguration>();
+
+			BloomPostEffectSettings bloom = Settings<BloomPostEffectSettings>(go, "Bloom");
+			bloom.blackThreshold = 0.5f; bloom.intensity = 0.8f; bloom.blurSpread = 1.5f;
+			DepthOfFieldPostEffectSettings dof = Settings<DepthOfFieldPostEffectSettings>(go, "DepthOfField");
+			dof.blurSpread = 1f; dof.focusDistance = 10f; dof.nearPlane = 1f; dof.farPlane = 50f;
+			HitBlurPostEffectSettings hitBlur = Settings<HitBlurPostEffectSettings>(go, "HitBlur");
+			hitBlur.targetAR = new Vector2(16, 9); hitBlur.FadeDuration = 0.5f; hitBlur.BlurSpread = 1f; hitBlur.BlurTextureScale = 1f; hitBlur.Intensity = 0.5f;
+			SideBlurPostEffectSettings sideBlur = Settings<SideBlurPostEffectSettings>(go, "SideBlur");
+			sideBlur.targetAR = new Vector2(16, 9);
+			Settings<ChromaticAberrationPostEffectSettings>(go, "ChromaticAberration").aberration = 0.2f;
+			ColorCorrectionPostEffectSettings colorCorrection = Settings<ColorCorrectionPostEffectSettings>(go, "ColorCorrection");
+			colorCorrection.brightness = 1f; colorCorrection.contrast = 1f; colorCorrection.gamma = 1f;
+			colorCorrection.colorCorrectionRamp = new Texture2D(256, 1);
+			return configuration;
+		}
+
+		static T Settings<T>(GameObject configuration, string name) where T : Component
+		{
+			GameObject go = new GameObject(name);
+			go.transform.SetParent(configuration.transform);
+			return go.AddComponent<T>();
 		}
 
 		static readonly System.Collections.Generic.List<GameObject> loading = new System.Collections.Generic.List<GameObject>();

@@ -98,7 +98,7 @@ namespace UnityEngine
 		public Vector4 GetVector(string propertyName) { return Get<Vector4>(propertyName); }
 		public Color GetColor(string propertyName) { return Get<Color>(propertyName); }
 		public Texture GetTexture(string propertyName) { return Get<Texture>(propertyName); }
-		public bool SetPass(int pass) { passes.Add(pass); return true; }
+		public bool SetPass(int pass) { passes.Add(pass); Graphics.passCalls.Add(new KeyValuePair<Material, int>(this, pass)); return true; }
 		T Get<T>(string propertyName) { object v; return values.TryGetValue(propertyName, out v) && v is T t ? t : default(T); }
 	}
 
@@ -187,6 +187,8 @@ namespace UnityEngine
 		/// <summary>The target of the last SetRenderTarget call.</summary>
 		public static RenderTexture activeTarget;
 		public static int meshesDrawn;
+		/// <summary>Each Material.SetPass call, in order: the material and the pass.</summary>
+		public static readonly List<KeyValuePair<Material, int>> passCalls = new List<KeyValuePair<Material, int>>();
 		public static void SetRenderTarget(RenderTexture rt) { activeTarget = rt; RenderTexture.active = rt; }
 		public static void DrawMeshNow(Mesh mesh, Matrix4x4 matrix) { meshesDrawn++; }
 	}

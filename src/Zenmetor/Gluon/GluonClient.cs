@@ -276,7 +276,7 @@ namespace zenmetor.Gluon
 		{
 			if (connection != null)
 			{
-				connection.Dispose();
+				connection.Disconnect(DisconnectReason.ClientInitiated);
 			}
 		}
 		
