@@ -22,7 +22,7 @@ public class AnimLauncher: MonoBehaviour
 
 	void Start ()
 	{
-		
+		_animator = GetComponent<Animator>();
 	}
 
 	public void Play (string animName)

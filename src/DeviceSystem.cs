@@ -2,6 +2,6 @@ public class DeviceSystem
 {
 	public static string GetCurrentPlatformName()
 	{
-		return System.Runtime.InteropServices.RuntimeInformation.OSDescription;
+		return System.Runtime.InteropServices.Marshal.PtrToStringAnsi(GetUserInfo.UNativeGetCurrentPlatformName());
 	}
 }

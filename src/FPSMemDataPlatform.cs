@@ -6,10 +6,10 @@ public class FPSMemDataPlatform : FPSMemDataAbstract
         NativeUtils.ReportMemory("FPSMemDataPlatform_Fill_TEST_1");
 
         record.Add("SystemName", DeviceSystem.GetCurrentPlatformName());
-        record.Add("MacAddress", GetUserInfo.UNativeMacaddress());
-        record.Add("OpenUDID", GetUserInfo.UNativeGetOpenUDID());
-        record.Add("UDID", GetUserInfo.UNativeGetUDID());
-        record.Add("SecureUDID", GetUserInfo.UNativeGetSecureUDID());
+        record.Add("MacAddress", System.Runtime.InteropServices.Marshal.PtrToStringAnsi(GetUserInfo.UNativeMacaddress()));
+        record.Add("OpenUDID", System.Runtime.InteropServices.Marshal.PtrToStringAnsi(GetUserInfo.UNativeGetOpenUDID()));
+        record.Add("UDID", System.Runtime.InteropServices.Marshal.PtrToStringAnsi(GetUserInfo.UNativeGetUDID()));
+        record.Add("SecureUDID", System.Runtime.InteropServices.Marshal.PtrToStringAnsi(GetUserInfo.UNativeGetSecureUDID()));
     }
 }
 //##endif

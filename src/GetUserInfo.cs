@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 //## dev
 public class GetUserInfo : MonoBehaviour
 {
+#if UNITY_IOS
     [DllImport("__Internal", CharSet = CharSet.Ansi)]
     public static extern System.IntPtr UNativeMacaddress();
 
@@ -27,5 +28,15 @@ public class GetUserInfo : MonoBehaviour
 
     [DllImport("__Internal", CharSet = CharSet.Ansi)]
     public static extern System.IntPtr UNativeGetCurrentPlatformName();
+#else
+    public static System.IntPtr UNativeMacaddress() { return Marshal.StringToHGlobalAnsi(Native.Device.GetMacAddress()); }
+    public static System.IntPtr UNativeGetUDID() { return Marshal.StringToHGlobalAnsi(Native.Device.GetDeviceId()); }
+    public static System.IntPtr UNativeGetOpenUDID() { return Marshal.StringToHGlobalAnsi(Native.Device.GetDeviceId()); }
+    public static System.IntPtr UNativeGetSecureUDID() { return Marshal.StringToHGlobalAnsi(Native.Device.GetDeviceId()); }
+    public static System.IntPtr UNativeGetCurrentVersionString() { return Marshal.StringToHGlobalAnsi(Native.Device.GetCurrentVersionString()); }
+    static System.IntPtr UNativeGetCurrentBuildString() { return Marshal.StringToHGlobalAnsi(Native.Device.GetCurrentBuildString()); }
+    public static System.IntPtr UNativeGetIOSVersionString() { return Marshal.StringToHGlobalAnsi(Native.Device.GetOSVersionString()); }
+    public static System.IntPtr UNativeGetCurrentPlatformName() { return Marshal.StringToHGlobalAnsi(Native.Device.GetPlatformName()); }
+#endif
 }
 //##endif

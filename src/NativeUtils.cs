@@ -13,7 +13,11 @@ public static class NativeUtils
     {
         int memoryKb = MT_GetCurrentMemoryBytes();
     }
+#if UNITY_IOS
     [DllImport(m_ExternalFileName, CharSet = CharSet.Ansi)]
     private static extern int MT_GetCurrentMemoryBytes();
+#else
+    private static int MT_GetCurrentMemoryBytes() { return Native.Device.GetCurrentMemoryBytes(); }
+#endif
 }
 //##endif

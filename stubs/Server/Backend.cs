@@ -1,5 +1,5 @@
-// Stand-in for the game's backend servers: the edge distributor (HTTP) and the edge server (TCP, the Gluon
-// framing: 4-byte big-endian length, type code 'J', JSON). It keeps its players in memory and answers from them.
+// Stand-in for the game's backend servers: the edge distributor and the diagnostics endpoint (HTTP) and the edge
+// server (TCP, the Gluon framing: 4-byte big-endian length, type code 'J', JSON). It keeps its players in memory and answers from them.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -95,9 +95,14 @@ namespace Server
 			for (int read = 0; read < length;) read += stream.Read(body, read, length - read);
 			string[] request = lines[0].Split(' ');
 			Log("HTTP " + request[0] + " " + request[1]);
-			string reply = request[1].StartsWith("/edgeServer") || request[1].StartsWith("/resolvedistributor")
-				? new JsonObject { ["edgeUri"] = "127.0.0.1:" + EdgePort }.ToJsonString()
-				: null;
+			string reply = null;
+			if (request[1].StartsWith("/edgeServer") || request[1].StartsWith("/resolvedistributor"))
+				reply = new JsonObject { ["edgeUri"] = "127.0.0.1:" + EdgePort }.ToJsonString();
+			else if (request[1].StartsWith("/diagnostics"))
+			{
+				Log("diagnostics " + Uri.UnescapeDataString(request[1].Substring(request[1].IndexOf('?') + 1)));
+				reply = "{}";
+			}
 			byte[] bytes = Encoding.UTF8.GetBytes(reply ?? "not found");
 			byte[] header = Encoding.ASCII.GetBytes((reply != null ? "HTTP/1.1 200 OK" : "HTTP/1.1 404 Not Found") + "\r\nContent-Type: application/json\r\nContent-Length: " + bytes.Length + "\r\nConnection: close\r\n\r\n");
 			stream.Write(header, 0, header.Length);

@@ -25,14 +25,18 @@ namespace UnityEngine
 		public void Stop() { isPlaying = false; }
 	}
 
-	public class AnimationClip : Object { }
+	public class AnimationClip : Object { public float length; }
 
+	/// <summary>Plays one clip at a time; a clip plays for its length from the time Play was called.</summary>
 	public class Animation : Behaviour
 	{
+		readonly Dictionary<string, AnimationClip> clips = new Dictionary<string, AnimationClip>();
 		string playing;
-		public bool isPlaying { get { return playing != null; } }
-		public bool IsPlaying(string name) { return playing == name; }
-		public bool Play(string animation) { playing = animation; return true; }
+		float started;
+		public bool isPlaying { get { return playing != null && IsPlaying(playing); } }
+		public bool IsPlaying(string name) { AnimationClip clip; return playing == name && clips.TryGetValue(name, out clip) && Time.time - started < clip.length; }
+		public void AddClip(AnimationClip clip, string newName) { clips[newName] = clip; }
+		public bool Play(string animation) { playing = animation; started = Time.time; return clips.ContainsKey(animation); }
 		public void Stop() { playing = null; }
 	}
 
