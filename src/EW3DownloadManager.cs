@@ -355,6 +355,89 @@ public class EW3DownloadManager : MonoBehaviour {
         // and <platform> placeholders.
         AssetBundleManager.instance.URLManager.SetPathFormat(URL_SERVER_ROOT, URL_BUNDLE_BASE_ADDRESS, "bundles/<index>/<version>/<platform>/");
 		IsDownloadManagerInited = true;
+		StartCoroutine(RequestServerInformation());
+	}
+
+	// Asks the server under URL_SERVER_ROOT for its settings; the reply, or its absence after
+	// ServerPostTimeOut, goes to OnServerInformation
+	private IEnumerator RequestServerInformation()
+	{
+		HTTP.Request request = new HTTP.Request("GET", URL_SERVER_ROOT + "config", new byte[0]);
+		request.Send(delegate(HTTP.Request done) { });
+		float start = Time.realtimeSinceStartup;
+		while (request.state != HTTP.RequestState.Done && Time.realtimeSinceStartup - start < ServerPostTimeOut)
+		{
+			yield return null;
+		}
+		bool answered = request.state == HTTP.RequestState.Done && request.response != null && request.response.status == 200;
+		OnServerInformation(answered ? request.response.bytes : null);
+	}
+
+	// Hands each part of the server's reply to the helper named after it
+	private void OnServerInformation(byte[] reply)
+	{
+		if (reply == null)
+		{
+			EarthWarManager.LogError("Server check failed at " + URL_SERVER_ROOT);
+			if (OnServerCheckFailed != null)
+				OnServerCheckFailed();
+			return;
+		}
+		Hashtable parts;
+		using (System.Text.Json.JsonDocument document = System.Text.Json.JsonDocument.Parse(reply))
+		{
+			parts = (Hashtable)Decode(document.RootElement);
+		}
+		if (parts.ContainsKey("whitelist"))
+			CheckWhitelist((ArrayList)parts["whitelist"]);
+		CheckZenmetorOnConfig(parts["zenmetorOnConfig"] as Hashtable);
+		if (parts.ContainsKey("3rdKeys"))
+			Check3rdKeys((Hashtable)parts["3rdKeys"]);
+		CheckSpecialOptions(parts["specialOptions"] as Hashtable ?? new Hashtable());
+		if (parts.ContainsKey("serverMaintain"))
+			CheckServerMaintain((Hashtable)parts["serverMaintain"]);
+		Hashtable languages = new Hashtable();
+		if (parts["localizationFileUpdate"] is Hashtable)
+		{
+			foreach (DictionaryEntry language in (Hashtable)parts["localizationFileUpdate"])
+			{
+				Dictionary<string, object> text = new Dictionary<string, object>();
+				foreach (DictionaryEntry entry in (Hashtable)language.Value)
+					text.Add((string)entry.Key, entry.Value);
+				languages[language.Key] = text;
+			}
+		}
+		CheckLocalizationFileUpdate(languages);
+		if (OnServerAvailable != null)
+			OnServerAvailable();
+	}
+
+	// JSON objects become Hashtables, arrays ArrayLists, numbers longs or doubles
+	private static object Decode(System.Text.Json.JsonElement value)
+	{
+		switch (value.ValueKind)
+		{
+			case System.Text.Json.JsonValueKind.Object:
+				Hashtable table = new Hashtable();
+				foreach (System.Text.Json.JsonProperty property in value.EnumerateObject())
+					table[property.Name] = Decode(property.Value);
+				return table;
+			case System.Text.Json.JsonValueKind.Array:
+				ArrayList list = new ArrayList();
+				foreach (System.Text.Json.JsonElement item in value.EnumerateArray())
+					list.Add(Decode(item));
+				return list;
+			case System.Text.Json.JsonValueKind.String:
+				return value.GetString();
+			case System.Text.Json.JsonValueKind.Number:
+				long number;
+				return value.TryGetInt64(out number) ? (object)number : value.GetDouble();
+			case System.Text.Json.JsonValueKind.True:
+			case System.Text.Json.JsonValueKind.False:
+				return value.GetBoolean();
+			default:
+				return null;
+		}
 	}
 	
 	/// <summary>

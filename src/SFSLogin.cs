@@ -1,8 +1,8 @@
 /*
  * The login controller: the server's maintenance record and the login state flags. At start it
- * gives the player's credentials to SmartFoxNetworkHandler, points the backend SDK at the server
- * and sets the Gluon login going; once the Gluon login has come back connected it marks the player
- * authenticated.
+ * gives the player's credentials to SmartFoxNetworkHandler, points the backend SDK at the server,
+ * runs the server check and then sets the Gluon login going; once the Gluon login has come back
+ * connected it marks the player authenticated.
  */
 using System.Collections;
 using UnityEngine;
@@ -47,8 +47,17 @@ public class SFSLogin : MonoBehaviour
 		SmartFoxNetworkHandler.Sid = sid;
 		Config.edgeDistribtorUri = serverHost + ":" + distributorPort + "/edgeServer";
 		zenmetor.Gluon.Gluon.Instance.TestSetEdgeUri(serverHost, edgePort);
-
 		_gluonManager = FindObjectOfType<GluonManager>();
+
+		// the server check comes first: its reply may change the Gluon endpoint
+		EW3DownloadManager downloadManager = FindObjectOfType<EW3DownloadManager>();
+		downloadManager.OnServerAvailable = LoginGluon;
+		downloadManager.OnServerCheckFailed = LoginGluon;
+		downloadManager.CheckServerPost();
+	}
+
+	private void LoginGluon()
+	{
 		_gluonManager.LoginGluon();
 		_gluonManager.Initialize();
 	}

@@ -11,6 +11,8 @@ namespace Player
 		{
 			Screen.SetResolution(settings.width, settings.height, false);
 			Application.dataPath = typeof(GluonManager).Assembly.Location;
+			Zenmetor.ABTesting.ZenmetorTestingAPI.BaseAddress = "http://" + settings.host + ":" + settings.httpPort + "/";
+			Zenmetor.ABTesting.ZenmetorTestingAPI.BundlesBaseAddress = Zenmetor.ABTesting.ZenmetorTestingAPI.BaseAddress;
 
 			Load(new GameObject("EarthWarManager")).AddComponent<EarthWarManager>();
 			Load(new GameObject("HackValidator")).AddComponent<HackValidator>();

@@ -1,4 +1,4 @@
-// Stand-in for the game's backend servers: the edge distributor and the diagnostics endpoint (HTTP) and the edge
+// Stand-in for the game's backend servers: the edge distributor, the config and the diagnostics endpoints (HTTP) and the edge
 // server (TCP, the Gluon framing: 4-byte big-endian length, type code 'J', JSON). It keeps its players in memory and answers from them.
 using System;
 using System.Collections.Generic;
@@ -28,6 +28,9 @@ namespace Server
 		readonly TcpListener http;
 		public readonly Dictionary<string, Player> players = new Dictionary<string, Player>();
 		public readonly List<string> log = new List<string>();
+
+		/// <summary>The file whose JSON the config endpoint answers with, one part per setting; null: no config.</summary>
+		public string configFile;
 
 		public Backend(int edgePort, int httpPort)
 		{
@@ -98,6 +101,11 @@ namespace Server
 			string reply = null;
 			if (request[1].StartsWith("/edgeServer") || request[1].StartsWith("/resolvedistributor"))
 				reply = new JsonObject { ["edgeUri"] = "127.0.0.1:" + EdgePort }.ToJsonString();
+			else if (request[1] == "/config" && configFile != null)
+			{
+				Log("config from " + configFile);
+				reply = File.ReadAllText(configFile);
+			}
 			else if (request[1].StartsWith("/diagnostics"))
 			{
 				Log("diagnostics " + Uri.UnescapeDataString(request[1].Substring(request[1].IndexOf('?') + 1)));
