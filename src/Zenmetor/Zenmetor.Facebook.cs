@@ -164,12 +164,39 @@ namespace Zenmetor
             platform.FacebookLogIAP((float)price, currencyCode);
         }
 
+        // The service's answer to Login: on success the user's info is asked for next
         private static void LoginHandler(bool success, string token)
         {
+            loggingIn = false;
+            AccessToken = success ? token : null;
+            if (success)
+                platform.GetUserInfo();
+            else
+                UserInfoHandler(false, 0, null, null);
         }
 
+        // Completes the login: the user's info is kept and handed to the waiting callback ("Failed"
+        // when the login failed), then the call deferred until the login runs
         private static void UserInfoHandler(bool success, ulong ID, string name, string firstName)
         {
+            if (success)
+            {
+                UserID = ID;
+                UserName = name;
+                UserFirstName = firstName;
+            }
+            if (userInfoCallback != null)
+            {
+                Action<string, string> callback = userInfoCallback;
+                userInfoCallback = null;
+                callback(success ? name : "Failed", success ? firstName : "Failed");
+            }
+            if (success && loginDelayedCall != null)
+            {
+                Action call = loginDelayedCall;
+                loginDelayedCall = null;
+                call();
+            }
         }
 
         private delegate void LoginCallback(bool success, string token);
@@ -178,6 +205,7 @@ namespace Zenmetor
         // Private static member to serve as entry into platform specific code
         static class platform
         {
+#if UNITY_IOS
             [DllImport("__Internal")]
             private static extern void FacebookInitialize(LoginCallback callback, UserInfoCallback callback2);
 
@@ -210,53 +238,86 @@ namespace Zenmetor
 
             [DllImport("__Internal")]
             public static extern void FacebookLogIAP(float price, string currencyCode);
+#else
+            private static void FacebookInitialize(LoginCallback callback, UserInfoCallback callback2)
+            {
+                Native.FacebookService.Initialize(new Action<bool, string>(callback), new Action<bool, ulong, string, string>(callback2));
+            }
+
+            private static bool FacebookUserLoggedIn() { return Native.FacebookService.UserLoggedIn(); }
+
+            private static void FacebookLogin(string permissions) { Native.FacebookService.Login(permissions); }
+
+            private static void FacebookLogout() { Native.FacebookService.Logout(); }
+
+            private static void FacebookRequestUserInfo() { Native.FacebookService.RequestUserInfo(); }
+
+            private static void FacebookPostMessageToFeed(string postData) { Native.FacebookService.PostMessageToFeed(postData); }
+
+            private static void FacebookPostLinkToFeed(string link, string picture, string name, string caption, string description)
+            {
+                Native.FacebookService.PostLinkToFeed(link, picture, name, caption, description);
+            }
+
+            private static void FacebookAppRequestToFriends(string requestText, string notificationText) { Native.FacebookService.AppRequestToFriends(requestText, notificationText); }
+
+            private static void FacebookPublishScore(int score) { Native.FacebookService.PublishScore(score); }
+
+            public static void FacebookLogIAP(float price, string currencyCode) { Native.FacebookService.LogIAP(price, currencyCode); }
+#endif
+
+            // the service's answers come back through the handlers registered here
+            static platform()
+            {
+                Init();
+            }
 
             public static void Init()
             {
-                Debug.Log("platform::Init() - No operation");
-                return;
+                Debug.Log("platform::Init()");
+                FacebookInitialize(LoginHandler, UserInfoHandler);
             }
 
             public static void Login(string permissions)
             {
-                Debug.Log("platform::Login() - No operation");
-                return;
+                Debug.Log("platform::Login()");
+                FacebookLogin(permissions);
             }
 
             public static void Logout()
             {
                 Debug.Log("platform::Logout()");
-                return;
+                FacebookLogout();
             }
 
             public static void GetUserInfo()
             {
-                Debug.Log("platform::GetUserInfo() - No operation");
-                return;
+                Debug.Log("platform::GetUserInfo()");
+                FacebookRequestUserInfo();
             }
 
             public static void SendRequestToFriend(string requestText, string notificationText)
             {
-                Debug.Log("platform::SendRequestToFriend() - No operation");
-                return;
+                Debug.Log("platform::SendRequestToFriend()");
+                FacebookAppRequestToFriends(requestText, notificationText);
             }
 
             public static void PostMessageToWall(string messageText)
             {
-                Debug.Log("platform::PostMessageToWall() - No operation");
-                return;
+                Debug.Log("platform::PostMessageToWall()");
+                FacebookPostMessageToFeed(messageText);
             }
 
             public static void PostLinkToWall(string linkUrl, string pictureUrl, string name, string caption, string descriptionText)
             {
-                Debug.Log("platform::PostLinkToWall() - No operation");
-                return;
+                Debug.Log("platform::PostLinkToWall()");
+                FacebookPostLinkToFeed(linkUrl, pictureUrl, name, caption, descriptionText);
             }
 
             public static void PostHighScoreToFeed(int highscore)
             {
-                Debug.Log("platform::PostHighScoreToFeed() - No operation");
-                return;
+                Debug.Log("platform::PostHighScoreToFeed()");
+                FacebookPublishScore(highscore);
             }
 
         }

@@ -27,6 +27,7 @@ namespace Zenmetor.ChartBoost {
         private static CacheRequestor _cacheRequestor;
         private static bool _isInitialized = false;
 
+#if UNITY_IOS
         /// <summary>
         /// The eight callbacks must be passed in exactly this order, the four interstitial events
         /// first and then the four more-apps events.
@@ -60,6 +61,32 @@ namespace Zenmetor.ChartBoost {
         
         [DllImport(DLLIMPORT_NAME)]
         private static extern void ChartBoost_showMoreApps();
+#else
+        private static void ChartBoost_initialize(string appId, string appSignature,
+            System.Action<string> dismissInterstitialCallback,
+            System.Action<string> cacheIterstitialCallback,
+            System.Action<string,int> failToLoadInterstitialCallback,
+            System.Action<string> closeInterstitialCallback,
+            System.Action dismissMoreAppsCallback,
+            System.Action cacheMoreAppsCallback,
+            System.Action<int> failToLoadMoreAppsCallback,
+            System.Action closeMoreAppsCallback) {
+            Native.ChartBoostService.Initialize(appId, dismissInterstitialCallback, cacheIterstitialCallback, failToLoadInterstitialCallback,
+                closeInterstitialCallback, dismissMoreAppsCallback, cacheMoreAppsCallback, failToLoadMoreAppsCallback, closeMoreAppsCallback);
+        }
+
+        private static void ChartBoost_cacheInterstitial(string location) { Native.ChartBoostService.CacheInterstitial(location); }
+
+        private static bool ChartBoost_hasCachedInterstitial(string location) { return Native.ChartBoostService.HasCachedInterstitial(location); }
+
+        private static void ChartBoost_showNamedInterstitial(string location) { Native.ChartBoostService.ShowInterstitial(location); }
+
+        private static void ChartBoost_cacheMoreApps() { Native.ChartBoostService.CacheMoreApps(); }
+
+        private static bool ChartBoost_hasCachedMoreApps() { return Native.ChartBoostService.HasCachedMoreApps(); }
+
+        private static void ChartBoost_showMoreApps() { Native.ChartBoostService.ShowMoreApps(); }
+#endif
         
 
         private static void DidDismissInterstitial(string location) {

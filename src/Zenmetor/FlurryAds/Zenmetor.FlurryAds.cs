@@ -66,6 +66,11 @@ namespace Zenmetor.FlurryAds
         {
             const string DLLIMPORT_NAME = "__Internal";
 
+            delegate void ViewOpenedCallback();
+            delegate void ViewClosedCallback();
+            delegate void RewardReceivedCallback();
+
+#if UNITY_IOS
             [DllImport(DLLIMPORT_NAME, CharSet = CharSet.Ansi)]
             static extern void FlurryAds_initialize(string apiKey, string adSpaceName);
 
@@ -81,16 +86,29 @@ namespace Zenmetor.FlurryAds
             [DllImport(DLLIMPORT_NAME)]
             static extern void FlurryAds_fetchAd();
 
-            delegate void ViewOpenedCallback();
-            delegate void ViewClosedCallback();
-            delegate void RewardReceivedCallback();
-
             [DllImport(DLLIMPORT_NAME)]
             static extern void FlurryAds_setCallbacks(ViewOpenedCallback callback, ViewClosedCallback callback2, RewardReceivedCallback callback3);
+#else
+            static void FlurryAds_initialize(string apiKey, string adSpaceName) { Native.FlurryService.Initialize(apiKey, adSpaceName); }
+
+            static bool FlurryAds_isAvailable() { return Native.FlurryService.IsAvailable(); }
+
+            static bool FlurryAds_setUserID(string userId) { return Native.FlurryService.SetUserID(userId); }
+
+            static void FlurryAds_show() { Native.FlurryService.Show(); }
+
+            static void FlurryAds_fetchAd() { Native.FlurryService.FetchAd(); }
+
+            static void FlurryAds_setCallbacks(ViewOpenedCallback callback, ViewClosedCallback callback2, RewardReceivedCallback callback3)
+            {
+                Native.FlurryService.SetCallbacks(new Action(callback), new Action(callback2), new Action(callback3));
+            }
+#endif
 
             public static void Initialize(string apiKey, string adSpaceName)
             {
                 FlurryAds_initialize(apiKey, adSpaceName);
+                FlurryAds_setCallbacks(ViewOpened, ViewClosed, RewardReceived);
             }
 
             public static void SetUserID(string userId)
@@ -154,6 +172,15 @@ namespace Zenmetor.FlurryAds
         private float COROUTINE_SLEEP_INTERVAL;
 
         public event Action onFetch;
+
+        // an ad is fetched once the fetcher has started
+        private void Start()
+        {
+            if (onFetch != null)
+            {
+                onFetch();
+            }
+        }
     }
     #endregion
     //## endif
