@@ -1,4 +1,11 @@
+// The kinds of inventory item: the equipment slots of PlayerInventory
 public enum ItemType
 {
-	Unknown
+	Unknown,
+	Shield,
+	Ski,
+	Armor,
+	Boots,
+	Keychain,
+	Ring
 }

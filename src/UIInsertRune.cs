@@ -117,31 +117,62 @@ public class UIInsertRune : MonoBehaviour {
 	
 	public void PreSendInsertRuneRequest(int inventoryPos, string runeId)
 	{
+		_send_inventoryPos = inventoryPos;
+		_send_runeId = runeId;
 	}
 	
 	public void DoSendInsertRuneRequest()
 	{
+		SendInsertRuneRequest(_send_inventoryPos, _send_runeId);
 	}
 	
+	// The insert request goes to the custom game server with the slot position and rune ID
 	public void SendInsertRuneRequest(int inventoryPos, string runeId)
 	{
+		Hashtable payload = new Hashtable();
+		payload["inventoryPos"] = inventoryPos;
+		payload["runeId"] = runeId;
+		CustomGameServerMessageMessage message = new CustomGameServerMessageMessage();
+		message.request = new CustomGameServerMessageRequest(payload, GluonManager.CGSID);
+		message.Send(OnInsertRuneResponse);
 	}
 	
 	void OnInsertRuneResponse(CustomGameServerMessageMessage cgsmm)
 	{
+		if (cgsmm.status_code == 0)
+		{
+			RealDoInsertRune();
+		}
+		else
+		{
+			DialogBoxMediator.Show(GameText.GT_OPERATION_FAILED_BODY, cgsmm.status_message, ID_BUTTON.IB_OK);
+		}
 	}
 	
 	void RealDoInsertRune()
 	{
+		_isInsertingRune = true;
+		SetMaskAll(true, false);
+		StartCoroutine(PlayEffects());
 	}
 	
 	
 	public static void EffectStop(GameObject obj)
 	{
+		foreach (ParticleSystem particle in obj.GetComponentsInChildren<ParticleSystem>())
+		{
+			particle.Stop();
+		}
+		obj.SetActive(false);
 	}
 	
 	public static void EffectPlay(GameObject obj)
 	{
+		obj.SetActive(true);
+		foreach (ParticleSystem particle in obj.GetComponentsInChildren<ParticleSystem>())
+		{
+			particle.Play();
+		}
 	}
 
 	
@@ -188,6 +219,7 @@ public class UIInsertRune : MonoBehaviour {
 	
 	public void Enter(UIInventoryItem uIInventoryItem)
 	{
+		_currentItem = uIInventoryItem;
 	}
 	
 	
@@ -197,6 +229,7 @@ public class UIInsertRune : MonoBehaviour {
 	
 	public void SetMaskAll(bool activeMask, bool hideMask)
 	{
+		_blackMaskAll.SetActive(activeMask);
 	}
 	
 	public void Ready(List<UIInventoryItem> newItems)
@@ -271,6 +304,8 @@ public class UIInsertRune : MonoBehaviour {
 	
 	public void UpdateInfoWhenSelectItem(List<UIInventoryItem> itemList, UILabel leftInfo, UILabel rightInfo, UILabel selectedInfo)
 	{
+		_insertRuneList = itemList;
+		DoUpdateInfoWhenSelectItem(leftInfo, rightInfo, selectedInfo);
 	}
 	
 	public void Cancel()

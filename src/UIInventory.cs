@@ -10,6 +10,7 @@ public class UIInventory : MonoBehaviour
 
 	public void Enter()
 	{
+		gameObject.SetActive(true);
 	}
 
 	public void UpdatePlayerSCDisplay()

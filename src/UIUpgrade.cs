@@ -44,10 +44,13 @@ public class UIUpgrade : MonoBehaviour
     private float _titleAlpha;
     private float _currentValueAlpha;
 
+    private ItemInventory _myItemInventory;
+
     public ItemInventory MyItemInventory
     {
         set
         {
+            _myItemInventory = value;
         }
     }
 

@@ -20,6 +20,7 @@ namespace Server
 		public string nickName;
 		public readonly Dictionary<string, JsonNode> attributes = new Dictionary<string, JsonNode>();
 		internal TcpClient connection;
+		public readonly Dictionary<int, string> runes = new Dictionary<int, string>();
 	}
 
 	public class Backend
@@ -206,6 +207,7 @@ namespace Server
 				case "SetAttributesMessage": return SetAttributes(request, current);
 				case "GetAttributesMessage": return GetAttributes(request, current);
 				case "ChangeNickNameMessage": return ChangeNickName(request, current);
+				case "CustomGameServerMessageMessage": return CustomGameServer(request, current);
 				default: return new JsonObject { ["status"] = "CANNOT_PROCESS_REQUEST" };
 			}
 		}
@@ -252,6 +254,27 @@ namespace Server
 			JsonObject reply = AttributeStatus(0, null);
 			reply["attributes"] = found;
 			return reply;
+		}
+
+		// The custom game server: inserts a rune (payload runeId) at an inventory position that holds none
+		JsonObject CustomGameServer(JsonObject request, Player player)
+		{
+			if (player == null) return new JsonObject { ["status"] = "NOT_LOGGED_IN" };
+			JsonNode payload = request["payload"];
+			if (payload?["runeId"] == null) return new JsonObject { ["status"] = "CANNOT_PROCESS_REQUEST" };
+			int position = (int)payload["inventoryPos"];
+			string rune = (string)payload["runeId"];
+			lock (player.runes)
+			{
+				if (player.runes.ContainsKey(position))
+				{
+					Log("refused rune " + rune + " at " + position + " for " + player.playerId + ": slot taken");
+					return new JsonObject { ["status"] = "ALREADY_CONSUMED" };
+				}
+				player.runes[position] = rune;
+			}
+			Log("player " + player.playerId + " inserted rune " + rune + " at " + position + " (cgs " + request["cgsId"] + ")");
+			return new JsonObject { ["status"] = null, ["payload"] = new JsonObject { ["inventoryPos"] = position, ["runeId"] = rune } };
 		}
 
 		JsonObject ChangeNickName(JsonObject request, Player player)

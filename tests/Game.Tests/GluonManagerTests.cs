@@ -8,7 +8,7 @@ namespace Game.Tests
 {
 	public class GluonManagerTests
 	{
-		static Server.Backend StartBackend()
+		internal static Server.Backend StartBackend()
 		{
 			Server.Backend backend = new Server.Backend(0, 0);
 			backend.Start();
@@ -16,7 +16,7 @@ namespace Game.Tests
 		}
 
 		// The player's boot scene pointed at the backend, run until the login step is reached
-		static GluonManager BootAndLogIn(Server.Backend backend)
+		internal static GluonManager BootAndLogIn(Server.Backend backend)
 		{
 			PlayerLoop.Reset();
 			Player.Settings settings = new Player.Settings { port = backend.EdgePort, httpPort = backend.HttpPort, user = "carol", sid = "s3" };

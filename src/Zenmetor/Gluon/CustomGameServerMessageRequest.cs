@@ -7,6 +7,8 @@ namespace zenmetor.Gluon
 		
 		public CustomGameServerMessageRequest(object payload, string cgsId)
 		{
+			_payload = payload;
+			_cgsId = cgsId;
 		}
 		
 		public CustomGameServerMessageRequest(object payload, string cgsId, string passthrough)

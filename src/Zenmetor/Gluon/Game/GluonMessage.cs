@@ -21,9 +21,16 @@ namespace zenmetor.Gluon.Game
 
 		protected object _mutex;
 
-		public int status_code;
+		// 0 unless the reply reported an error, whose text is status_message
+		public int status_code
+		{
+			get { return this.response == null || this.response.success || this.response.error == null ? 0 : 1; }
+		}
 
-		public string status_message;
+		public string status_message
+		{
+			get { return this.response == null ? null : this.response.error; }
+		}
 
 		public Request request
 		{
