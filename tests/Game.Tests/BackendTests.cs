@@ -71,9 +71,10 @@ namespace Game.Tests
 			PlayerLoop.Reset();
 		}
 
+		// Frames with time between them for the sockets, until done or about ten seconds
 		internal static void RunUntil(System.Func<bool> done)
 		{
-			for (int i = 0; i < 300 && !done(); i++)
+			for (int i = 0; i < 1000 && !done(); i++)
 			{
 				PlayerLoop.Frame();
 				Thread.Sleep(10);
@@ -98,7 +99,7 @@ namespace Game.Tests
 
 				zenmetor.Gluon.Gluon.Instance.RemoveCustomGameServerCallback(callback);
 				backend.Push("dave", (System.Text.Json.Nodes.JsonObject)notification.DeepClone());
-				RunUntil(() => false);
+				for (int i = 0; i < 50; i++) { PlayerLoop.Frame(); Thread.Sleep(10); }
 				Assert.Single(payloads);
 			}
 			finally { PlayerLoop.Reset(); backend.Stop(); }

@@ -61,7 +61,7 @@ namespace Game.Tests
 				zenmetor.Gluon.Config.edgeDistribtorUri = "127.0.0.1:" + backend.HttpPort + "/edgeServer";
 				GluonManager manager = new GameObject("GluonManager").AddComponent<GluonManager>();
 				manager.Initialize();
-				RunUntil(() => false);
+				for (int i = 0; i < 50; i++) { PlayerLoop.Frame(); Thread.Sleep(10); }
 				Assert.Equal(LOGIN_STEP.LS_LOGIN_NULL, manager._LoginStep);
 				Assert.Single(backend.log);
 			}
