@@ -2,7 +2,7 @@
  * The login controller: the server's maintenance record and the login state flags. At start it
  * gives the player's credentials to SmartFoxNetworkHandler, points the backend SDK at the server,
  * runs the server check and then sets the Gluon login going; once the Gluon login has come back
- * connected it marks the player authenticated.
+ * connected it marks the player authenticated, and a refused one is logged and re-armed.
  */
 using System.Collections;
 using UnityEngine;
@@ -75,7 +75,9 @@ public class SFSLogin : MonoBehaviour
 		}
 		else
 		{
+			// a refused login leaves the step machine armed at LS_LOGIN_BEGIN for another attempt
 			EarthWarManager.LogError("Gluon login failed for " + userName);
+			_gluonManager.LoginGluon();
 		}
 	}
 }

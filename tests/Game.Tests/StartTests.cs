@@ -6,12 +6,6 @@ namespace Game.Tests
 {
 	public class StartTests
 	{
-		// Ends the run once the login has come back
-		class QuitAfterLogin : MonoBehaviour
-		{
-			void Update() { if (FindObjectOfType<GluonManager>()._LoginStep == LOGIN_STEP.LS_GLUON_DOWNLOAD_GUILD_ID) Application.Quit(); }
-		}
-
 		static List<string> CaptureLog(LogType type)
 		{
 			List<string> lines = new List<string>();
@@ -25,10 +19,12 @@ namespace Game.Tests
 			PlayerLoop.Reset();
 			List<string> logs = CaptureLog(LogType.Log);
 			List<string> errors = CaptureLog(LogType.Error);
+			Application.LogCallback quitAfterLogin = (text, stack, type) => { if (text.StartsWith("Gluon login failed")) Application.Quit(); };
+			Application.logMessageReceived += quitAfterLogin;
 			Player.BootScene.Build(new Player.Settings { port = BackendTests.FreePort(), httpPort = BackendTests.FreePort() });
-			new GameObject("quitter").AddComponent<QuitAfterLogin>();
 
 			int frames = PlayerLoop.Run(300, 0, true);
+			Application.logMessageReceived -= quitAfterLogin;
 
 			Assert.True(PlayerLoop.QuitRequested);
 			Assert.True(frames < 300);
@@ -37,6 +33,7 @@ namespace Game.Tests
 			Assert.Same(Camera.main.gameObject, Object.FindObjectOfType<PostProcessManager>().gameObject);
 			Assert.Contains("!_hasStarted", logs);
 			Assert.Contains("Gluon login failed for player", errors);
+			Assert.Equal(LOGIN_STEP.LS_LOGIN_BEGIN, Object.FindObjectOfType<GluonManager>()._LoginStep);
 			Assert.DoesNotContain(errors, e => e.Contains("MALICIOUS"));
 		}
 
