@@ -1,5 +1,3 @@
-using UnityEngine;
-
 public partial class BloomPostEffect
 {
 	public override int PassCount
@@ -10,14 +8,8 @@ public partial class BloomPostEffect
 	// The bloom targets are half the screen's size
 	private void RealizeTargets()
 	{
-		if( _brightnessTexture == null )
-		{
-			_brightnessTexture = new RenderTextureWrapper();
-			_horizontalBloomTexture = new RenderTextureWrapper();
-			_verticalBloomTexture = new RenderTextureWrapper();
-		}
-		_brightnessTexture.realize( Screen.width / 2, Screen.height / 2, 0, RenderTextureFormat.ARGB32, FilterMode.Bilinear, 0, false );
-		_horizontalBloomTexture.realize( Screen.width / 2, Screen.height / 2, 0, RenderTextureFormat.ARGB32, FilterMode.Bilinear, 0, false );
-		_verticalBloomTexture.realize( Screen.width / 2, Screen.height / 2, 0, RenderTextureFormat.ARGB32, FilterMode.Bilinear, 0, false );
+		_brightnessTexture = HalfScreenTarget( _brightnessTexture );
+		_horizontalBloomTexture = HalfScreenTarget( _horizontalBloomTexture );
+		_verticalBloomTexture = HalfScreenTarget( _verticalBloomTexture );
 	}
 }

@@ -15,6 +15,17 @@ public partial class PostEffect
 		get { return 0; }
 	}
 
+	// A target half the screen's size, made on first use
+	protected static RenderTextureWrapper HalfScreenTarget(RenderTextureWrapper target)
+	{
+		if (target == null)
+		{
+			target = new RenderTextureWrapper();
+		}
+		target.realize(Screen.width / 2, Screen.height / 2, 0, RenderTextureFormat.ARGB32, FilterMode.Bilinear, 0, false);
+		return target;
+	}
+
 	public static bool IsHeliosShaderSupported(string shaderName)
 	{
 		Shader shader = Shader.Find(shaderName);
