@@ -23,16 +23,6 @@ public class AppVersion : ScriptableObject
 
     [DllImport("__Internal", CharSet = CharSet.Ansi)]
     private static extern System.IntPtr AppVersionNativeGetCurrentBuildString();
-
-    public static string GetCurrentVersionString()
-    {
-        return Marshal.PtrToStringAnsi(AppVersionNativeGetCurrentVersionString());
-    }
-
-    public static string GetCurrentBuildString()
-    {
-        return Marshal.PtrToStringAnsi(AppVersionNativeGetCurrentBuildString());
-    }
 }
 //##endif
 #endif

@@ -373,7 +373,8 @@ public class EW3DownloadManager : MonoBehaviour {
 		OnServerInformation(answered ? request.response.bytes : null);
 	}
 
-	// Hands each part of the server's reply to the helper named after it
+	// Hands each part of the server's reply to the helper named after it; a server under maintenance
+	// is not announced as available
 	private void OnServerInformation(byte[] reply)
 	{
 		if (reply == null)
@@ -408,7 +409,7 @@ public class EW3DownloadManager : MonoBehaviour {
 			}
 		}
 		CheckLocalizationFileUpdate(languages);
-		if (OnServerAvailable != null)
+		if (OnServerAvailable != null && !parts.ContainsKey("serverMaintain"))
 			OnServerAvailable();
 	}
 

@@ -6,11 +6,8 @@ using zenmetor.Gluon.Game;
 /// </summary>
 public class FriendManager
 {
-	private Mailbox _mailbox;
-
 	public FriendManager(Mailbox mailbox)
 	{
-		_mailbox = mailbox;
 	}
 
 	public void RefreshFriendsList()

@@ -34,7 +34,6 @@ public class GetUserInfo : MonoBehaviour
     public static System.IntPtr UNativeGetOpenUDID() { return Marshal.StringToHGlobalAnsi(Native.Device.GetDeviceId()); }
     public static System.IntPtr UNativeGetSecureUDID() { return Marshal.StringToHGlobalAnsi(Native.Device.GetDeviceId()); }
     public static System.IntPtr UNativeGetCurrentVersionString() { return Marshal.StringToHGlobalAnsi(Native.Device.GetCurrentVersionString()); }
-    static System.IntPtr UNativeGetCurrentBuildString() { return Marshal.StringToHGlobalAnsi(Native.Device.GetCurrentBuildString()); }
     public static System.IntPtr UNativeGetIOSVersionString() { return Marshal.StringToHGlobalAnsi(Native.Device.GetOSVersionString()); }
     public static System.IntPtr UNativeGetCurrentPlatformName() { return Marshal.StringToHGlobalAnsi(Native.Device.GetPlatformName()); }
 #endif

@@ -1,10 +1,8 @@
 public partial class HackValidator
 {
-	private void DowngradeAccount(string userName, int level)
-	{
-		if (UserAccount.Instance.Username == userName)
-		{
-			UserAccount.Instance.Level = level;
-		}
-	}
+    private void DowngradeAccount(string userName, int level){
+        if(UserAccount.Instance.Username == userName) {
+            UserAccount.Instance.Level = level;
+        }
+    }
 }

@@ -51,5 +51,4 @@ public class TriggerEnemyConfigMapping
 [Serializable]
 public class LevelEnemyConfig
 {
-	public EnemyConfig[] configs;
 }

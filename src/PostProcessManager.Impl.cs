@@ -53,19 +53,22 @@ public partial class PostProcessManager
 
 	private void ScheduleCreationOfRenderTexture(RenderTexture texture, string name, int width, int height, int depthBits, FilterMode filterMode)
 	{
-		texture.name = name;
-		texture.Create();
+		// made and tracked by RenderTextureManager, so that it is released with the other targets
+		RenderTextureManager.CreateRenderTexture(out texture, name, width, height, texture.format, depthBits, filterMode);
 		RenderTextureWrapper wrapper = Wrap(texture, new SingleRenderTextureImpl(texture));
 		if (name == TEXTURE_NAME)
 		{
+			_screenTexture = texture;
 			_screenTextureWrapper = wrapper;
 		}
 		else if (name == SCREENSHOT_TEXTURE_NAME)
 		{
+			_extraScreenshotTexture = texture;
 			_extraScreenshotTextureWrapper = wrapper;
 		}
 		else if (name == DEPTH_TEXTURE_NAME)
 		{
+			_screenDepthTexture = texture;
 			_screenDepthTextureWrapper = wrapper;
 		}
 	}

@@ -1,7 +1,8 @@
 /*
  * The login controller: the server's maintenance record and the login state flags. At start it
  * gives the player's credentials to SmartFoxNetworkHandler, points the backend SDK at the server,
- * runs the server check and then sets the Gluon login going; once the Gluon login has come back
+ * runs the server check and then sets the Gluon login going, or shows the maintenance notice when the
+ * server announces maintenance; once the Gluon login has come back
  * connected it marks the player authenticated, and a refused one is logged and re-armed.
  */
 using System.Collections;
@@ -53,7 +54,15 @@ public class SFSLogin : MonoBehaviour
 		EW3DownloadManager downloadManager = FindObjectOfType<EW3DownloadManager>();
 		downloadManager.OnServerAvailable = LoginGluon;
 		downloadManager.OnServerCheckFailed = LoginGluon;
+		downloadManager.OnServerMaintaining = ShowMaintenance;
 		downloadManager.CheckServerPost();
+	}
+
+	// The server is under maintenance: the notice gives the record's estimated duration, and no login starts
+	private void ShowMaintenance(string url)
+	{
+		mbUIMaintenanceIsShowing = true;
+		DialogBoxMediator.Show(GameText.GT_OPERATION_FAILED_BODY, "Server maintenance, about " + int.Parse(mMaintenanceInformation["estimatedDuration"].ToString()) / 1000 + " s", ID_BUTTON.IB_OK);
 	}
 
 	private void LoginGluon()

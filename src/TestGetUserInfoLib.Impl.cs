@@ -1,4 +1,4 @@
 public partial class TestGetUserInfoLib
 {
-	private const int logPadding = 10;
+    private const int logPadding = 10;
 }

@@ -244,8 +244,6 @@ namespace Zenmetor
                 Native.FacebookService.Initialize(new Action<bool, string>(callback), new Action<bool, ulong, string, string>(callback2));
             }
 
-            private static bool FacebookUserLoggedIn() { return Native.FacebookService.UserLoggedIn(); }
-
             private static void FacebookLogin(string permissions) { Native.FacebookService.Login(permissions); }
 
             private static void FacebookLogout() { Native.FacebookService.Logout(); }

@@ -39,13 +39,14 @@ namespace Native
 			return Assembly.GetEntryAssembly().GetName().Version.Revision.ToString();
 		}
 
-		/// <summary>The hardware address of the first network interface that has one.</summary>
+		/// <summary>The hardware address of the first network interface that is up, not the loopback, and has one.</summary>
 		public static string GetMacAddress()
 		{
 			foreach (NetworkInterface network in NetworkInterface.GetAllNetworkInterfaces())
 			{
 				byte[] address = network.GetPhysicalAddress().GetAddressBytes();
-				if (address.Length == 6) return BitConverter.ToString(address).Replace('-', ':');
+				if (network.OperationalStatus == OperationalStatus.Up && network.NetworkInterfaceType != NetworkInterfaceType.Loopback
+					&& address.Length == 6 && Array.Exists(address, b => b != 0)) return BitConverter.ToString(address).Replace('-', ':');
 			}
 			return "";
 		}

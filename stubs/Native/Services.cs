@@ -31,7 +31,7 @@ namespace Native
 		}
 	}
 
-	/// <summary>Interstitials cached per location and a more-apps page; each cached one is shown once.</summary>
+	/// <summary>Interstitials cached per location and a more-apps page (cached when initialised); each cached one is shown once.</summary>
 	public static class ChartBoostService
 	{
 		static Action<string> onCacheInterstitial, onCloseInterstitial;
@@ -49,6 +49,7 @@ namespace Native
 			onCloseMoreApps = closeMoreApps;
 			cached.Clear();
 			moreAppsCached = false;
+			CacheMoreApps();
 		}
 
 		public static void CacheInterstitial(string location)
@@ -93,8 +94,6 @@ namespace Native
 
 		public static void SetCallbacks(Action opened, Action closed, Action reward) { onOpened = opened; onClosed = closed; onReward = reward; }
 
-		public static bool IsAvailable() { return available; }
-
 		public static bool SetUserID(string id) { userId = id; Debug.Log("[video ads] user " + id); return true; }
 
 		public static void FetchAd() { Debug.Log("[video ads] fetch"); available = true; }
@@ -129,15 +128,13 @@ namespace Native
 			ServiceCallbacks.Post(() => onLogin(success, success ? Guid.NewGuid().ToString("N") : null));
 		}
 
-		public static bool UserLoggedIn() { return loggedIn; }
-
 		public static void Logout() { Call("logout"); loggedIn = false; }
 
 		public static void RequestUserInfo()
 		{
 			Call("user info");
 			string name = Environment.UserName;
-			ServiceCallbacks.Post(() => onUserInfo(loggedIn, loggedIn ? (ulong)(uint)name.GetHashCode() : 0, loggedIn ? name : null, loggedIn ? name : null));
+			ServiceCallbacks.Post(() => onUserInfo(loggedIn, loggedIn ? BitConverter.ToUInt32(System.Security.Cryptography.SHA256.HashData(System.Text.Encoding.UTF8.GetBytes(name)), 0) : 0, loggedIn ? name : null, loggedIn ? name : null));
 		}
 
 		public static void PostMessageToFeed(string message) { Call("post message " + message); }

@@ -125,22 +125,30 @@ namespace Server
 			Log("edge connection from " + client.Client.RemoteEndPoint);
 			NetworkStream stream = client.GetStream();
 			Player current = null;
-			while (true)
+			try
 			{
-				byte[] header = ReadExactly(stream, 4);
-				if (header == null) break;
-				int length = (header[0] << 24) | (header[1] << 16) | (header[2] << 8) | header[3];
-				byte[] body = ReadExactly(stream, length);
-				if (body == null || body[0] != (byte)'J') break;
-				JsonObject request = JsonNode.Parse(new MemoryStream(body, 1, length - 1)).AsObject();
-				JsonObject reply = Handle(request, ref current);
-				reply["cls"] = "CGSRunnableResponseMessage";
-				reply["transaction"] = request["transaction"]?.DeepClone();
-				reply["passthrough"] = request["passthrough"]?.DeepClone();
-				if (current != null) current.connection = client;
-				Write(client, reply);
+				while (true)
+				{
+					byte[] header = ReadExactly(stream, 4);
+					if (header == null) break;
+					int length = (header[0] << 24) | (header[1] << 16) | (header[2] << 8) | header[3];
+					byte[] body = ReadExactly(stream, length);
+					if (body == null || body[0] != (byte)'J') break;
+					JsonObject request = JsonNode.Parse(new MemoryStream(body, 1, length - 1)).AsObject();
+					JsonObject reply = Handle(request, ref current);
+					reply["cls"] = "CGSRunnableResponseMessage";
+					reply["transaction"] = request["transaction"]?.DeepClone();
+					reply["passthrough"] = request["passthrough"]?.DeepClone();
+					if (current != null) current.connection = client;
+					Write(client, reply);
+				}
 			}
-			Log("edge connection closed");
+			finally
+			{
+				// the player left: it no longer holds this connection
+				lock (players) if (current != null && current.connection == client) current.connection = null;
+				Log("edge connection closed");
+			}
 		}
 
 		static void Write(TcpClient client, JsonObject message)

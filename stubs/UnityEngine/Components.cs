@@ -32,18 +32,16 @@ namespace UnityEngine
 	{
 		readonly Dictionary<string, AnimationClip> clips = new Dictionary<string, AnimationClip>();
 		string playing;
-		float started;
+		float playedAt;
 		public bool isPlaying { get { return playing != null && IsPlaying(playing); } }
-		public bool IsPlaying(string name) { AnimationClip clip; return playing == name && clips.TryGetValue(name, out clip) && Time.time - started < clip.length; }
+		public bool IsPlaying(string name) { AnimationClip clip; return playing == name && clips.TryGetValue(name, out clip) && Time.time - playedAt < clip.length; }
 		public void AddClip(AnimationClip clip, string newName) { clips[newName] = clip; }
-		public bool Play(string animation) { playing = animation; started = Time.time; return clips.ContainsKey(animation); }
-		public void Stop() { playing = null; }
+		public bool Play(string animation) { playing = animation; playedAt = Time.time; return clips.ContainsKey(animation); }
 	}
 
 	public struct AnimatorStateInfo
 	{
 		public int nameHash;
-		public bool IsName(string name) { return nameHash == Animator.StringToHash(name); }
 	}
 
 	public class Animator : Behaviour
@@ -75,22 +73,13 @@ namespace UnityEngine
 		public void Update(float deltaTime) { updatedTime += deltaTime; }
 	}
 
-	public struct Keyframe
-	{
-		public float time, value;
-		public Keyframe(float time, float value) { this.time = time; this.value = value; }
-	}
-
 	public class AnimationCurve
 	{
-		public Keyframe[] keys;
-		public AnimationCurve(params Keyframe[] keys) { this.keys = keys; }
 	}
 
 	public class AnimationEvent { }
-	public class AudioClip : Object { }
-	public class AudioSource : Behaviour { public AudioClip clip; }
-	public class Collider : Component { public bool enabled = true; }
+	public class AudioSource : Behaviour { }
+	public class Collider : Component { }
 	public class BoxCollider : Collider { }
 	public class SphereCollider : Collider { }
 

@@ -34,20 +34,15 @@ namespace UnityEngine
 		public static void SetResolution(int w, int h, bool fullscreen) { width = w; height = h; }
 	}
 
-	public enum RuntimePlatform { OSXEditor, OSXPlayer, WindowsPlayer, WindowsEditor, IPhonePlayer, Android, LinuxPlayer, LinuxEditor }
-
-	public enum LogType { Error, Assert, Warning, Log, Exception }
+	public enum LogType { Error, Warning, Log, Exception }
 
 	public static class Application
 	{
 		/// <summary>Where the game's data lies; the host points it at the game's own assembly, as Android gives the package path.</summary>
 		public static string dataPath { get; set; } = AppContext.BaseDirectory;
 		public static string persistentDataPath { get; set; } = Path.Combine(Path.GetTempPath(), "game-player");
-		public static bool isPlaying { get { return true; } }
-		public static RuntimePlatform platform { get { return RuntimePlatform.LinuxPlayer; } }
 		public static int loadedLevel { get { return 0; } }
 		public static int levelCount { get { return 1; } }
-		public static string version { get { return "1.0"; } }
 		public delegate void LogCallback(string condition, string stackTrace, LogType type);
 		public static event LogCallback logMessageReceived;
 		public static void Quit() { PlayerLoop.quitRequested = true; }
@@ -92,16 +87,11 @@ namespace UnityEngine
 
 		public static void SetString(string key, string value) { if (key != null) Values[key] = "s" + value; }
 		public static void SetInt(string key, int value) { if (key != null) Values[key] = "i" + value.ToString(CultureInfo.InvariantCulture); }
-		public static void SetFloat(string key, float value) { if (key != null) Values[key] = "f" + value.ToString("R", CultureInfo.InvariantCulture); }
 		public static string GetString(string key) { return GetString(key, ""); }
 		public static string GetString(string key, string defaultValue) { return Get(key, 's') ?? defaultValue; }
 		public static int GetInt(string key) { return GetInt(key, 0); }
 		public static int GetInt(string key, int defaultValue) { string v = Get(key, 'i'); return v == null ? defaultValue : int.Parse(v, CultureInfo.InvariantCulture); }
-		public static float GetFloat(string key) { return GetFloat(key, 0f); }
-		public static float GetFloat(string key, float defaultValue) { string v = Get(key, 'f'); return v == null ? defaultValue : float.Parse(v, CultureInfo.InvariantCulture); }
-		public static bool HasKey(string key) { return key != null && Values.ContainsKey(key); }
 		public static void DeleteKey(string key) { if (key != null) Values.Remove(key); }
-		public static void DeleteAll() { Values.Clear(); }
 
 		static string Get(string key, char type)
 		{

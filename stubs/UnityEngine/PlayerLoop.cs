@@ -235,12 +235,6 @@ namespace UnityEngine
 			return co;
 		}
 
-		internal static void StopCoroutines(MonoBehaviour owner, Coroutine routine)
-		{
-			foreach (Coroutine co in coroutines.ToArray())
-				if (co.owner == owner && (routine == null || co == routine)) { co.done = true; coroutines.Remove(co); }
-		}
-
 		static void StepCoroutines()
 		{
 			foreach (Coroutine co in coroutines.ToArray())
@@ -261,7 +255,7 @@ namespace UnityEngine
 				IEnumerator top = co.stack.Peek();
 				bool more;
 				try { more = top.MoveNext(); }
-				catch (Exception e) { Debug.LogException(e); more = false; co.stack.Clear(); }
+				catch (Exception e) { Debug.LogException(e); co.stack.Clear(); break; }
 				if (!more) { co.stack.Pop(); continue; }
 				object y = top.Current;
 				if (y is IEnumerator nested) { co.stack.Push(nested); continue; }
@@ -296,6 +290,4 @@ namespace UnityEngine
 		internal readonly float seconds;
 		public WaitForSeconds(float seconds) { this.seconds = seconds; }
 	}
-
-	public sealed class WaitForEndOfFrame : YieldInstruction { }
 }

@@ -6,11 +6,11 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-	public enum RenderTextureFormat { ARGB32, Depth, ARGBHalf, RGB565, Default }
-	public enum RenderTextureReadWrite { Default, Linear, sRGB }
-	public enum FilterMode { Point, Bilinear, Trilinear }
-	public enum TextureWrapMode { Repeat, Clamp }
-	public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
+	public enum RenderTextureFormat { ARGB32, Depth, Default }
+	public enum RenderTextureReadWrite { Default, Linear }
+	public enum FilterMode { Bilinear }
+	public enum TextureWrapMode { Clamp }
+	public enum TextAnchor { UpperLeft }
 
 	public class Texture : Object
 	{
@@ -41,7 +41,6 @@ namespace UnityEngine
 		bool created;
 
 		public RenderTexture(int width, int height, int depth) : this(width, height, depth, RenderTextureFormat.Default, RenderTextureReadWrite.Default) { }
-		public RenderTexture(int width, int height, int depth, RenderTextureFormat format) : this(width, height, depth, format, RenderTextureReadWrite.Default) { }
 		public RenderTexture(int width, int height, int depth, RenderTextureFormat format, RenderTextureReadWrite readWrite)
 		{
 			this.width = width;
@@ -66,7 +65,6 @@ namespace UnityEngine
 		/// <summary>Every shader is found and supported: there is no GPU to refuse one.</summary>
 		public bool isSupported { get { return true; } }
 		public static Shader Find(string name) { return new Shader { name = name }; }
-		public static object GetGlobal(string name) { object v; return globals.TryGetValue(name, out v) ? v : null; }
 	}
 
 	public class Material : Object
@@ -85,18 +83,14 @@ namespace UnityEngine
 			foreach (KeyValuePair<string, object> p in source.values) values[p.Key] = p.Value;
 		}
 
-		public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
-		public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
 		public bool HasProperty(string propertyName) { return values.ContainsKey(propertyName); }
 		public void SetFloat(string propertyName, float value) { values[propertyName] = value; }
-		public void SetInt(string propertyName, int value) { values[propertyName] = (float)value; }
 		public void SetVector(string propertyName, Vector4 value) { values[propertyName] = value; }
 		public void SetColor(string propertyName, Color value) { values[propertyName] = value; }
 		public void SetTexture(string propertyName, Texture value) { values[propertyName] = value; }
 		public void SetMatrix(string propertyName, Matrix4x4 value) { values[propertyName] = value; }
 		public float GetFloat(string propertyName) { return Get<float>(propertyName); }
 		public Vector4 GetVector(string propertyName) { return Get<Vector4>(propertyName); }
-		public Color GetColor(string propertyName) { return Get<Color>(propertyName); }
 		public Texture GetTexture(string propertyName) { return Get<Texture>(propertyName); }
 		public bool SetPass(int pass) { passes.Add(pass); Graphics.passCalls.Add(new KeyValuePair<Material, int>(this, pass)); return true; }
 		T Get<T>(string propertyName) { object v; return values.TryGetValue(propertyName, out v) && v is T t ? t : default(T); }
@@ -106,14 +100,11 @@ namespace UnityEngine
 	{
 		public readonly Dictionary<string, object> values = new Dictionary<string, object>();
 		public void AddColor(string name, Color value) { values[name] = value; }
-		public void SetColor(string name, Color value) { values[name] = value; }
-		public void Clear() { values.Clear(); }
 	}
 
 	public struct Matrix4x4
 	{
 		public float m00, m01, m02, m03, m10, m11, m12, m13, m20, m21, m22, m23, m30, m31, m32, m33;
-		public static Matrix4x4 identity { get { return new Matrix4x4 { m00 = 1, m11 = 1, m22 = 1, m33 = 1 }; } }
 		public Vector4 GetColumn(int i)
 		{
 			switch (i)
@@ -133,8 +124,6 @@ namespace UnityEngine
 		public bool enabled = true;
 		public bool isVisible = true;
 		public Material sharedMaterial;
-		public Material material { get { return sharedMaterial; } set { sharedMaterial = value; } }
-		public Material[] sharedMaterials { get { return sharedMaterial == null ? new Material[0] : new[] { sharedMaterial }; } }
 		public MaterialPropertyBlock propertyBlock;
 		public void SetPropertyBlock(MaterialPropertyBlock properties) { propertyBlock = properties; }
 	}
@@ -145,7 +134,6 @@ namespace UnityEngine
 	public class Light : Behaviour
 	{
 		public Color color = Color.white;
-		public float intensity = 1f;
 	}
 
 	public class Camera : Behaviour
@@ -153,7 +141,6 @@ namespace UnityEngine
 		public RenderTexture targetTexture;
 		public Rect rect = new Rect(0, 0, 1, 1);
 		public float depth;
-		public float aspect { get { return (float)Screen.width / Screen.height; } }
 		/// <summary>Each RenderWithShader call: the target it went to, the shader and the tag.</summary>
 		public readonly List<KeyValuePair<RenderTexture, KeyValuePair<Shader, string>>> renders = new List<KeyValuePair<RenderTexture, KeyValuePair<Shader, string>>>();
 
@@ -177,9 +164,8 @@ namespace UnityEngine
 	public static class QualitySettings
 	{
 		public static int antiAliasing;
-		static int level;
-		public static int GetQualityLevel() { return level; }
-		public static void SetQualityLevel(int index) { level = index; }
+		/// <summary>The one quality level there is here.</summary>
+		public static int GetQualityLevel() { return 0; }
 	}
 
 	public static class Graphics
@@ -213,5 +199,6 @@ namespace UnityEngine
 
 namespace UnityEngine.Rendering
 {
-	public enum ShadowCastingMode { Off, On }
+	// the namespace the game imports
+	public enum ShadowCastingMode { }
 }

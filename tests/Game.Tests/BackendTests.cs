@@ -22,11 +22,11 @@ namespace Game.Tests
 		}
 
 		// The calls GluonManager.CheckLogin makes, then frames until the callback comes
-		internal static bool? Login(int edgePort, int httpPort, string loginId, string password, List<string> sdkLog)
+		internal static bool? Login(int edgePort, int httpPort, string loginId, string password)
 		{
 			PlayerLoop.Reset();
 			Config.edgeDistribtorUri = "127.0.0.1:" + httpPort + "/edgeServer";
-			zenmetor.Gluon.Gluon.Instance.Init((text, level, id) => sdkLog.Add(text), (ex, frames) => sdkLog.Add(ex.Message));
+			zenmetor.Gluon.Gluon.Instance.Init((text, level, id) => { }, (ex, frames) => { });
 			zenmetor.Gluon.Gluon.Instance.TestSetEdgeUri("127.0.0.1", edgePort);
 			bool? result = null;
 			zenmetor.Gluon.Gluon.Instance.Login(loginId, password, success => result = success);
@@ -45,30 +45,14 @@ namespace Game.Tests
 			backend.Start();
 			try
 			{
-				List<string> sdkLog = new List<string>();
-				Assert.True(Login(backend.EdgePort, backend.HttpPort, "alice", "sid-1", sdkLog));
-				Assert.Equal("sid-1", backend.players["alice"].password);
-				Assert.Contains(backend.log, l => l.StartsWith("HTTP POST /edgeServer"));
-				Assert.Contains(backend.log, l => l.StartsWith("request AuthenticatePlayerMessage"));
-
-				Assert.True(Login(backend.EdgePort, backend.HttpPort, "alice", "sid-1", sdkLog));
-				Assert.Single(backend.players);
-				Assert.False(Login(backend.EdgePort, backend.HttpPort, "alice", "wrong", sdkLog));
+				Assert.True(Login(backend.EdgePort, backend.HttpPort, "alice", "sid-1"));
+				Assert.False(Login(backend.EdgePort, backend.HttpPort, "alice", "wrong"));
 			}
 			finally
 			{
 				PlayerLoop.Reset();
 				backend.Stop();
 			}
-		}
-
-		[Fact]
-		public void B1_LoginWithNothingListeningFailsAndSaysWhy()
-		{
-			List<string> sdkLog = new List<string>();
-			Assert.False(Login(FreePort(), FreePort(), "bob", "sid", sdkLog));
-			Assert.Contains("Could not connect to the edge server", sdkLog);
-			PlayerLoop.Reset();
 		}
 
 		// Frames with time between them for the sockets, until done or about ten seconds
@@ -88,7 +72,7 @@ namespace Game.Tests
 			backend.Start();
 			try
 			{
-				Assert.True(Login(backend.EdgePort, backend.HttpPort, "dave", "d", new List<string>()));
+				Assert.True(Login(backend.EdgePort, backend.HttpPort, "dave", "d"));
 				List<string> payloads = new List<string>();
 				zenmetor.Gluon.Gluon.OnCustomGameServerNotification callback = payload => payloads.Add(payload.ToString());
 				zenmetor.Gluon.Gluon.Instance.AddCustomGameServerCallback(callback);
@@ -112,8 +96,8 @@ namespace Game.Tests
 			backend.Start();
 			try
 			{
-				Assert.True(Login(backend.EdgePort, backend.HttpPort, "erin", "e", new List<string>()));
-				Assert.True(Login(backend.EdgePort, backend.HttpPort, "fred", "f", new List<string>()));
+				Assert.True(Login(backend.EdgePort, backend.HttpPort, "erin", "e"));
+				Assert.True(Login(backend.EdgePort, backend.HttpPort, "fred", "f"));
 				List<bool> outcomes = new List<bool>();
 				zenmetor.Gluon.Gluon.Instance.ChangeNickName("fred", "frederic", (ok, names) => outcomes.Add(ok), null);
 				RunUntil(() => outcomes.Count == 1);

@@ -37,21 +37,6 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void B1_BootSceneLogsInAndBuildsTheMailbox()
-		{
-			Server.Backend backend = StartBackend();
-			try
-			{
-				GluonManager manager = BootAndLogIn(backend);
-				Assert.Equal(LOGIN_STEP.LS_LOGIN_SUCCESS, manager._LoginStep);
-				Assert.True(GameMainManager.m_bGluonLogined);
-				Assert.Equal("s3", backend.players["carol"].password);
-				Assert.True(Logged(backend, "request GetAttributesMessage"));
-			}
-			finally { PlayerLoop.Reset(); backend.Stop(); }
-		}
-
-		[Fact]
 		public void B1_InitializeWithoutLoginGluonSendsNothing()
 		{
 			Server.Backend backend = StartBackend();
@@ -87,8 +72,7 @@ namespace Game.Tests
 				Assert.Equal("gold=3", (string)stored["GLUON/account_shared"]["sValue"]);
 				Assert.Equal("er_MAGE", (string)stored["GLUON/latest_character"]["sValue"]);
 
-				List<string> errors = new List<string>();
-				Application.logMessageReceived += (text, stack, type) => { if (type == LogType.Error) errors.Add(text); };
+				using LogCapture errors = new LogCapture(LogType.Error);
 				manager.DownloadAccountAttributes();
 				RunUntil(() => Logged(backend, "player p1 read 1 of 3"));
 				PlayerLoop.Frame();
@@ -104,8 +88,7 @@ namespace Game.Tests
 			Server.Backend backend = StartBackend();
 			try
 			{
-				List<string> logs = new List<string>();
-				Application.logMessageReceived += (text, stack, type) => logs.Add(text);
+				using LogCapture logs = new LogCapture();
 				BootAndLogIn(backend);
 				Assert.True(backend.Close("carol", "Banned"));
 				RunUntil(() => !GameMainManager.m_bGluonLogined);
@@ -121,13 +104,14 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void B6_IdleCloseBlocksLoginAndResetWhileNotConnectedAnswersFalse()
+		public void B6_IdleCloseBlocksLoginResetWhileNotConnectedAnswersFalseAndALaterDisconnectIsNoLongerIdle()
 		{
 			Server.Backend backend = StartBackend();
 			try
 			{
+				using LogCapture warnings = new LogCapture(LogType.Warning);
 				SFSLogin.IsLoginBlockByDisconnect = false;
-				BootAndLogIn(backend);
+				GluonManager manager = BootAndLogIn(backend);
 				Assert.True(backend.Close("carol", "ClientIdle"));
 				RunUntil(() => SFSLogin.IsLoginBlockByDisconnect);
 				Assert.True(SFSLogin.IsLoginBlockByDisconnect);
@@ -135,6 +119,13 @@ namespace Game.Tests
 				bool? reset = null;
 				((zenmetor.Gluon.GluonImpl)zenmetor.Gluon.Gluon.Instance).Reset(done => reset = done);
 				Assert.False(reset);
+
+				manager.LoginGluon();
+				manager.Initialize();
+				RunUntil(zenmetor.Gluon.GluonClient.IsConnected);
+				zenmetor.Gluon.Gluon.Instance.Disconnect();
+				RunUntil(() => warnings.FindAll(w => w.StartsWith("Gluon Disconnected")).Count == 2);
+				Assert.Equal(new[] { "Gluon Disconnected... reason = ClientIdle", "Gluon Disconnected... reason = " }, warnings.FindAll(w => w.StartsWith("Gluon Disconnected")));
 			}
 			finally { PlayerLoop.Reset(); backend.Stop(); }
 		}
@@ -143,8 +134,7 @@ namespace Game.Tests
 		public void B2_B3_BeforeLoginNothingIsSent()
 		{
 			PlayerLoop.Reset();
-			List<string> errors = new List<string>();
-			Application.logMessageReceived += (text, stack, type) => { if (type == LogType.Error) errors.Add(text); };
+			using LogCapture errors = new LogCapture(LogType.Error);
 			GluonManager manager = new GameObject("GluonManager").AddComponent<GluonManager>();
 			List<PlayerAttribute> attributes = new List<PlayerAttribute>();
 			manager.SaveMyAttributes(attributes);

@@ -176,14 +176,13 @@ namespace Game.Tests
 			backend.Start();
 			try
 			{
-				List<string> logs = new List<string>();
-				Application.logMessageReceived += (text, stack, type) => logs.Add(text);
+				using LogCapture logs = new LogCapture();
 				GameObject go = new GameObject("fps");
 				FPSMemRecord record = new FPSMemRecord();
 				go.AddComponent<FPSMemDataBase>().Collect(record);
 				go.AddComponent<FPSMemDataPlatform>().Collect(record);
 				Assert.StartsWith("Level=0;Level Count=1;SystemName=", record.ToString());
-				Assert.DoesNotContain("UDID=0x", record.ToString());
+				Assert.Contains(";UDID=" + Native.Device.GetDeviceId() + ";", record.ToString());
 
 				FPSMemStoreWeb web = go.AddComponent<FPSMemStoreWeb>();
 				web.Store(new[] { record });

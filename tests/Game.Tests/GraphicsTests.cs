@@ -61,17 +61,19 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void G2_ScreenSizeChangeRebuildsTheScreenTarget()
+		public void G2_ScreenSizeChangeRebuildsTheScreenAndDepthTargets()
 		{
 			BootCamera();
 			RenderTexture before = (RenderTexture)Compose().GetTexture(PostProcessManager.SCREEN_TEXURE_PARAM_NAME);
 			Assert.Equal(1080, before.width);
+			RenderTexture depth = (RenderTexture)Graphics.passCalls.Find(p => p.Key.HasProperty(PostProcessManager.DEPTH_TEXURE_PARAM_NAME)).Key.GetTexture(PostProcessManager.DEPTH_TEXURE_PARAM_NAME);
+			Assert.True(depth.IsCreated());
 			Screen.SetResolution(800, 450, false);
 			Frames(2);
 			RenderTexture after = (RenderTexture)Compose().GetTexture(PostProcessManager.SCREEN_TEXURE_PARAM_NAME);
 			Assert.Equal(800, after.width);
 			Assert.Equal(450, after.height);
-			Assert.False(before.IsCreated());
+			Assert.False(before.IsCreated() || depth.IsCreated());
 			PlayerLoop.Reset();
 		}
 	}

@@ -8,14 +8,17 @@ namespace Game.Tests
 {
 	public class ServerCheckTests
 	{
-		// The download manager's check against the backend stand-in answering with the given config
-		static EW3DownloadManager Check(Server.Backend backend, string config, string baseAddress, bool forced, List<string> logs)
+		static void Serve(Server.Backend backend, string config)
 		{
 			PlayerLoop.Reset();
-			string file = Path.GetTempFileName();
-			File.WriteAllText(file, config);
-			backend.configFile = file;
-			Application.logMessageReceived += (text, stack, type) => logs.Add(text);
+			backend.configFile = Path.GetTempFileName();
+			File.WriteAllText(backend.configFile, config);
+		}
+
+		// The download manager's check against the backend stand-in answering with the given config
+		static EW3DownloadManager Check(Server.Backend backend, string config, string baseAddress, bool forced)
+		{
+			Serve(backend, config);
 			SFSLogin login = new GameObject("SFSLogin").AddComponent<SFSLogin>();
 			login.enabled = false;
 			SmartFoxNetworkHandler.Username = "gina";
@@ -26,6 +29,7 @@ namespace Game.Tests
 			bool done = false;
 			manager.OnServerAvailable = () => done = true;
 			manager.OnServerCheckFailed = () => done = true;
+			manager.OnServerMaintaining = url => done = true;
 			manager.CheckServerPost();
 			BackendTests.RunUntil(() => done);
 			return manager;
@@ -38,13 +42,13 @@ namespace Game.Tests
 			backend.Start();
 			try
 			{
-				List<string> logs = new List<string>();
+				using LogCapture logs = new LogCapture();
 				PlayerPrefs.SetInt("IsFirstBlood", 0);
 				Check(backend, @"{ ""whitelist"": [""gina""], ""zenmetorOnConfig"": { ""endpoint"": ""qa"" },
 					""3rdKeys"": { ""GLUON_CGSID"": ""cgs-7"" }, ""specialOptions"": { ""isFirstBlood"": ""TRUE"" },
 					""serverMaintain"": { ""estimatedDuration"": 120000, ""estimatedUsageDuration"": 60000 },
 					""localizationFileUpdate"": { ""English"": { ""PlayerClass.NoClass"": ""No class"" } } }",
-					"http://127.0.0.1:" + backend.HttpPort + "/", false, logs);
+					"http://127.0.0.1:" + backend.HttpPort + "/", false);
 
 				Assert.Contains("You are whitelisted!!!", logs);
 				Assert.Contains("Change Gluon endpoint to QA /////////////////////", logs);
@@ -66,16 +70,32 @@ namespace Game.Tests
 			backend.Start();
 			try
 			{
-				List<string> logs = new List<string>();
-				Check(backend, @"{ ""zenmetorOnConfig"": { ""endpoint"": ""QA"" } }", "http://127.0.0.1:1/base/", true, logs);
+				using LogCapture logs = new LogCapture();
+				Check(backend, @"{ ""zenmetorOnConfig"": { ""endpoint"": ""QA"" } }", "http://127.0.0.1:1/base/", true);
 				Assert.Contains("Wrong gluonconfig in ALLServer", logs);
 				Assert.Equal(ZenmetorTestingAPI.BundlesBaseAddress, EW3DownloadManager.URL_SERVER_ROOT);
 				Assert.Equal(ZenmetorTestingAPI.BundlesBaseAddress, EW3DownloadManager.URL_BUNDLE_BASE_ADDRESS);
 
 				logs.Clear();
 				backend.Stop();
-				Check(backend, "{}", ZenmetorTestingAPI.BundlesBaseAddress, false, logs);
+				Check(backend, "{}", ZenmetorTestingAPI.BundlesBaseAddress, false);
 				Assert.Contains(logs, l => l.StartsWith("Server check failed at"));
+			}
+			finally { PlayerLoop.Reset(); backend.Stop(); }
+		}
+
+		[Fact]
+		public void P1_AnnouncedMaintenanceShowsTheNoticeAtStartAndNoLoginBegins()
+		{
+			Server.Backend backend = GluonManagerTests.StartBackend();
+			try
+			{
+				using LogCapture logs = new LogCapture();
+				Serve(backend, @"{ ""serverMaintain"": { ""estimatedDuration"": 1800000, ""estimatedUsageDuration"": 600000 } }");
+				Player.BootScene.Build(new Player.Settings { port = backend.EdgePort, httpPort = backend.HttpPort });
+				BackendTests.RunUntil(() => SFSLogin.Instance.mbUIMaintenanceIsShowing);
+				Assert.Contains("Dialog GT_OPERATION_FAILED_BODY: Server maintenance, about 1800 s [IB_OK]", logs);
+				Assert.Equal(LOGIN_STEP.LS_LOGIN_NULL, Object.FindObjectOfType<GluonManager>()._LoginStep);
 			}
 			finally { PlayerLoop.Reset(); backend.Stop(); }
 		}

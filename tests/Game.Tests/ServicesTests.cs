@@ -6,18 +6,11 @@ namespace Game.Tests
 {
 	public class ServicesTests
 	{
-		static List<string> Logs()
-		{
-			List<string> logs = new List<string>();
-			Application.logMessageReceived += (text, stack, type) => logs.Add(text);
-			return logs;
-		}
-
 		[Fact]
 		public void P4_InterstitialCachedAfterTheFirstFramesThenShownOnce()
 		{
 			PlayerLoop.Reset();
-			List<string> logs = Logs();
+			using LogCapture logs = new LogCapture();
 			List<string> cached = new List<string>();
 			List<string> closed = new List<string>();
 			Zenmetor.ChartBoost.ChartBoost.onCachingInterstitial = location => cached.Add(location);
@@ -32,6 +25,8 @@ namespace Game.Tests
 			PlayerLoop.Frame();
 			Assert.Equal(new[] { "Menu" }, closed);
 			Assert.Contains("[ads] show interstitial Menu", logs);
+			Zenmetor.ChartBoost.ChartBoost.ShowMoreApps();
+			Assert.Contains("[ads] show more apps", logs);
 			PlayerLoop.Reset();
 		}
 
@@ -77,7 +72,7 @@ namespace Game.Tests
 		public void P7_VersionButtonLogsTheAppVersion()
 		{
 			PlayerLoop.Reset();
-			List<string> logs = Logs();
+			using LogCapture logs = new LogCapture();
 			new GameObject("dev panel").AddComponent<TestAppVersion>();
 			GUI.click = new Vector2(20, 20);
 			PlayerLoop.Frame();

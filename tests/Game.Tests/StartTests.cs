@@ -6,19 +6,12 @@ namespace Game.Tests
 {
 	public class StartTests
 	{
-		static List<string> CaptureLog(LogType type)
-		{
-			List<string> lines = new List<string>();
-			Application.logMessageReceived += (text, stack, t) => { if (t == type) lines.Add(text); };
-			return lines;
-		}
-
 		[Fact]
 		public void S1_BootSceneSetsItsManagersGoingAndWithNoBackendTheLoginFailsAndSaysSo()
 		{
 			PlayerLoop.Reset();
-			List<string> logs = CaptureLog(LogType.Log);
-			List<string> errors = CaptureLog(LogType.Error);
+			using LogCapture logs = new LogCapture(LogType.Log);
+			using LogCapture errors = new LogCapture(LogType.Error);
 			Application.LogCallback quitAfterLogin = (text, stack, type) => { if (text.StartsWith("Gluon login failed")) Application.Quit(); };
 			Application.logMessageReceived += quitAfterLogin;
 			Player.BootScene.Build(new Player.Settings { port = BackendTests.FreePort(), httpPort = BackendTests.FreePort() });
@@ -32,6 +25,7 @@ namespace Game.Tests
 			Assert.NotNull(Object.FindObjectOfType<HackValidator>());
 			Assert.Same(Camera.main.gameObject, Object.FindObjectOfType<PostProcessManager>().gameObject);
 			Assert.Contains("!_hasStarted", logs);
+			Assert.Contains("OnLogMessage Error [0]: Could not connect to the edge server", errors);
 			Assert.Contains("Gluon login failed for player", errors);
 			Assert.Equal(LOGIN_STEP.LS_LOGIN_BEGIN, Object.FindObjectOfType<GluonManager>()._LoginStep);
 			Assert.DoesNotContain(errors, e => e.Contains("MALICIOUS"));
@@ -41,7 +35,7 @@ namespace Game.Tests
 		public void P3_ReadableBinaryKeepsTheAccountAndAnUnreadableOneDowngradesIt()
 		{
 			PlayerLoop.Reset();
-			List<string> errors = CaptureLog(LogType.Error);
+			using LogCapture errors = new LogCapture(LogType.Error);
 			Application.dataPath = typeof(HackValidator).Assembly.Location;
 			UserAccount.Instance.Level = 5;
 			new GameObject("HackValidator").AddComponent<HackValidator>();

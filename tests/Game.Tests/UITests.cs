@@ -76,8 +76,7 @@ namespace Game.Tests
 			try
 			{
 				GluonManagerTests.BootAndLogIn(backend);
-				List<string> logs = new List<string>();
-				Application.logMessageReceived += (text, stack, type) => logs.Add(text);
+				using LogCapture logs = new LogCapture();
 				UIInventory inventory = Widget<UIInventory>("inventory");
 				inventory.gameObject.SetActive(false);
 				UIInsertRune screen = Widget<UIInsertRune>("insert rune");

@@ -85,13 +85,10 @@ namespace Game.Tests
 		[Fact]
 		public void U3_RectTooBigForTheEstimateLogsWrongFit()
 		{
-			List<string> log = new List<string>();
-			Application.LogCallback onLog = (text, trace, type) => log.Add(text);
-			Application.logMessageReceived += onLog;
+			using LogCapture log = new LogCapture();
 			UnityEngine.Rect[] rects = { new UnityEngine.Rect(5, 6, 100, 1), new UnityEngine.Rect(0, 0, 1, 1) };
 			int w, h;
 			RectPacker.Fit(rects, out w, out h);
-			Application.logMessageReceived -= onLog;
 
 			Assert.Contains("WrongFit", log);
 			Assert.Equal(5, rects[0].x);

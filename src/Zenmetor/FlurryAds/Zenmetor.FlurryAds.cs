@@ -91,8 +91,6 @@ namespace Zenmetor.FlurryAds
 #else
             static void FlurryAds_initialize(string apiKey, string adSpaceName) { Native.FlurryService.Initialize(apiKey, adSpaceName); }
 
-            static bool FlurryAds_isAvailable() { return Native.FlurryService.IsAvailable(); }
-
             static bool FlurryAds_setUserID(string userId) { return Native.FlurryService.SetUserID(userId); }
 
             static void FlurryAds_show() { Native.FlurryService.Show(); }

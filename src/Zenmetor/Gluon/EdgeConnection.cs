@@ -539,7 +539,7 @@ namespace zenmetor.Gluon
 
         public void ProcessQueue()
         {
-                while (true)
+                while (!disposed)
                 {
                     Event evt;
                     lock (qeueue)

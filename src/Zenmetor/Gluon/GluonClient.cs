@@ -232,11 +232,6 @@ namespace zenmetor.Gluon
 		
 		public static void SendMessage(object message)
 		{
-			if (Instance.connection == null)
-			{
-				Instance.LogMessage("Not connected: message not sent", LogLevel.Error, LOGID_SDK);
-				return;
-			}
 			Instance.connection.Send(message);
 		}
 		
@@ -374,13 +369,16 @@ namespace zenmetor.Gluon
 			{
 				reason = announcedReason.Value;
 			}
+			string description = disconnectReasonDescription;
 			announcedReason = null;
+			disconnectReasonDescription = null;
 			state = ClientState.Disconnected;
+			connection.Dispose();
 			connection = null;
 			LogMessage("Disconnected from the edge server: " + reason, LogLevel.Info, LOGID_SDK);
 			if (disconnectedWithDescription != null)
 			{
-				disconnectedWithDescription(reason, disconnectReasonDescription);
+				disconnectedWithDescription(reason, description);
 			}
 			if (disconnected != null)
 			{

@@ -492,10 +492,7 @@ namespace zenmetor.Gluon
 		private void OnDisconnectedForLogoutFacebook()
 		{
 			GluonClient.RemoveEventHandler(new GluonClient.DisconnectedDelegate(this.OnDisconnectedForLogoutFacebook));
-			if (base.OnLoginStateChanged != null)
-			{
-				base.OnLoginStateChanged(false, false);
-			}
+			base.OnLoginStateChanged(false, false);
 			this.authenticatePlayerFlow.player = null;
 			this.ResetCachedValuesOnLogout();
 			if (this.onLogoutFacebookInternal != null)
@@ -578,10 +575,7 @@ namespace zenmetor.Gluon
 		private void OnDisconnectedForLogoutEmail()
 		{
 			GluonClient.RemoveEventHandler(new GluonClient.DisconnectedDelegate(this.OnDisconnectedForLogoutEmail));
-			if (base.OnLoginStateChanged != null)
-			{
-				base.OnLoginStateChanged(false, false);
-			}
+			base.OnLoginStateChanged(false, false);
 			this.authenticatePlayerFlow.player = null;
 			this.ResetCachedValuesOnLogout();
 			if (this.onLogoutEmailInternal != null)

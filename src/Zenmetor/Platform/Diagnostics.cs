@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace zenmetor.Platform.Diagnostics
 {
 	/// <summary>
@@ -7,16 +5,8 @@ namespace zenmetor.Platform.Diagnostics
 	/// </summary>
 	public static class Diagnostics
 	{
-		private static readonly Dictionary<string, int> counters = new Dictionary<string, int>();
-
 		public static void Counter(string name)
 		{
-			lock (counters)
-			{
-				int count;
-				counters.TryGetValue(name, out count);
-				counters[name] = count + 1;
-			}
 		}
 	}
 }

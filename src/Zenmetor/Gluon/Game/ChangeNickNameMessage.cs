@@ -4,11 +4,6 @@ namespace zenmetor.Gluon.Game
 	{
 		public ChangeNickNameMessage.OnResponse onResponse;
 
-		public void Send(ChangeNickNameMessage.OnResponse deleg)
-		{
-			this.Send(deleg, 7.5f);
-		}
-
 		public void Send(ChangeNickNameMessage.OnResponse deleg, float timeout)
 		{
 			this.transaction = GluonClient.NextTransaction();
