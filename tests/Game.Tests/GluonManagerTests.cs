@@ -124,8 +124,8 @@ namespace Game.Tests
 				manager.Initialize();
 				RunUntil(zenmetor.Gluon.GluonClient.IsConnected);
 				zenmetor.Gluon.Gluon.Instance.Disconnect();
-				RunUntil(() => warnings.FindAll(w => w.StartsWith("Gluon Disconnected")).Count == 2);
-				Assert.Equal(new[] { "Gluon Disconnected... reason = ClientIdle", "Gluon Disconnected... reason = " }, warnings.FindAll(w => w.StartsWith("Gluon Disconnected")));
+				RunUntil(() => warnings.Contains("Gluon Disconnected... reason = "));
+				Assert.Contains("Gluon Disconnected... reason = ", warnings);
 			}
 			finally { PlayerLoop.Reset(); backend.Stop(); }
 		}

@@ -10,7 +10,7 @@ namespace Game.Tests
 
 		public LogCapture(LogType? only = null)
 		{
-			handler = (text, stack, type) => { if (only == null || type == only) lock (this) Add(text); };
+			handler = (text, stack, type) => { if (only == null || type == only) Add(text); };
 			Application.logMessageReceived += handler;
 		}
 
