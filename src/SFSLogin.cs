@@ -1,9 +1,9 @@
 /*
  * The login controller: the server's maintenance record and the login state flags. At start it
  * gives the player's credentials to SmartFoxNetworkHandler, points the backend SDK at the server,
- * runs the server check and then sets the Gluon login going, or shows the maintenance notice when the
- * server announces maintenance; once the Gluon login has come back
- * connected it marks the player authenticated, and a refused one is logged and re-armed.
+ * runs the server check and then sets the Gluon login going, or shows the maintenance notice when
+ * the server announces maintenance; once the Gluon login has come back connected it marks the
+ * player authenticated, and a refused one is logged and re-armed.
  */
 using System.Collections;
 using UnityEngine;
