@@ -41,8 +41,7 @@ namespace Game.Tests
 		[Fact]
 		public void B1_LoginThroughTheBackendStandIn()
 		{
-			Server.Backend backend = new Server.Backend(0, 0);
-			backend.Start();
+			Server.Backend backend = GluonManagerTests.StartBackend();
 			try
 			{
 				Assert.True(Login(backend.EdgePort, backend.HttpPort, "alice", "sid-1"));
@@ -68,8 +67,7 @@ namespace Game.Tests
 		[Fact]
 		public void B4_PushedNotificationReachesTheCallbackUntilRemoved()
 		{
-			Server.Backend backend = new Server.Backend(0, 0);
-			backend.Start();
+			Server.Backend backend = GluonManagerTests.StartBackend();
 			try
 			{
 				Assert.True(Login(backend.EdgePort, backend.HttpPort, "dave", "d"));
@@ -92,8 +90,7 @@ namespace Game.Tests
 		[Fact]
 		public void B5_FreeNicknameAcceptedTakenOneRefused()
 		{
-			Server.Backend backend = new Server.Backend(0, 0);
-			backend.Start();
+			Server.Backend backend = GluonManagerTests.StartBackend();
 			try
 			{
 				Assert.True(Login(backend.EdgePort, backend.HttpPort, "erin", "e"));

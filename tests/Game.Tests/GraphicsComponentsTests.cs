@@ -172,8 +172,7 @@ namespace Game.Tests
 		public void G8_RecordCollectedAndSentToTheDiagnosticsEndpoint()
 		{
 			PlayerLoop.Reset();
-			Server.Backend backend = new Server.Backend(0, 0);
-			backend.Start();
+			Server.Backend backend = GluonManagerTests.StartBackend();
 			try
 			{
 				using LogCapture logs = new LogCapture();

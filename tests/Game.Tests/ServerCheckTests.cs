@@ -37,8 +37,7 @@ namespace Game.Tests
 		[Fact]
 		public void P1_ServerCheckAppliesEachPartOfTheReply()
 		{
-			Server.Backend backend = new Server.Backend(0, 0);
-			backend.Start();
+			Server.Backend backend = GluonManagerTests.StartBackend();
 			try
 			{
 				using LogCapture logs = new LogCapture();
@@ -65,8 +64,7 @@ namespace Game.Tests
 		[Fact]
 		public void P1_WrongEndpointNameKeepsDefaultForcedBundlesServeBothAndNoReplyFails()
 		{
-			Server.Backend backend = new Server.Backend(0, 0);
-			backend.Start();
+			Server.Backend backend = GluonManagerTests.StartBackend();
 			try
 			{
 				using LogCapture logs = new LogCapture();
