@@ -68,7 +68,11 @@ public static class JSON {
 			val is UInt32 ||
 			val is Byte ||
 			val is UInt64 ||
-			val is Int64) {
+			val is Int64 ||
+			val is Int16 ||
+			val is UInt16 ||
+			val is SByte ||
+			val is Decimal) {
 			sb.Append(Convert.ToString(val, System.Globalization.CultureInfo.InvariantCulture));
 			return;
 		}

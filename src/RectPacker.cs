@@ -42,11 +42,13 @@ public class RectPacker
 		int numRects = rects.Length;
 
 		Block[] blocks = new Block[numRects];
-		int area = 0;
+		int area = 0, maxW = 0, maxH = 0;
 		for( int i = 0; i < numRects; ++i )
 		{
 			blocks[i] = new Block( i, (int)rects[i].width, (int)rects[i].height );
 			area += blocks[i].w*blocks[i].h;
+			maxW = Math.Max( maxW, blocks[i].w );
+			maxH = Math.Max( maxH, blocks[i].h );
 		}
 		Array.Sort(blocks, delegate(Block arg1, Block arg2) {
 			if ( arg1.h == arg2.h )
@@ -54,8 +56,8 @@ public class RectPacker
 			return arg2.h.CompareTo(arg1.h);
 		} );
 		
-		width  = mathExt.SnapToNextPowerOf2( (int)Mathf.Sqrt( area / 0.95f ) );
-		height = mathExt.SnapToNextPowerOf2( (int)Mathf.Sqrt( area / 0.95f ) );
+		width  = mathExt.SnapToNextPowerOf2( Math.Max( (int)Mathf.Sqrt( area / 0.95f ), maxW ) );
+		height = mathExt.SnapToNextPowerOf2( Math.Max( (int)Mathf.Sqrt( area / 0.95f ), maxH ) );
 		Node root = new Node( false, 0, 0, (int)width, (int)height, null, null);
 		
 		for( int i = 0; i < numRects; i++) 

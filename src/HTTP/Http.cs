@@ -3,6 +3,7 @@ using System.IO;
 using System.Text;
 using System.Security.Cryptography;
 using System.Collections.Generic;
+using System.Globalization;
 using CoreLib;
 
 namespace HTTP
@@ -27,7 +28,7 @@ namespace HTTP
 		public void AddHeader(string name, string value)
 		{
 			if (headers == null)
-				headers = new Dictionary<string, List<string>>();
+				headers = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
 			
 			List<string> values;
 			if (!headers.TryGetValue(name, out values))
@@ -41,7 +42,7 @@ namespace HTTP
 		public void SetHeader(string name, string value)
 		{
 			if (headers == null)
-				headers = new Dictionary<string, List<string>>();
+				headers = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
 			
 			List<string> values;
 			if (!headers.TryGetValue(name, out values))
@@ -81,22 +82,25 @@ namespace HTTP
 						this.status = 0;		//	Surpress errror
 					else 
 						this.status = int.Parse(stat);
-					this.message = txtHeader.Substring(0, txtHeader.Length - 2);
+					this.message = txtHeader.TrimEnd('\r', '\n');
 
 					this.ParseHeaders(inputStream);
 				}
 				else
 				{
 					this.status = 0;
-					this.message = txtHeader.Substring(0, txtHeader.Length - 2);
+					this.message = txtHeader.TrimEnd('\r', '\n');
 				}
 			}		
 		}
 				
 		private string GetToken(ref string input, char delimiter)
 		{
-			string output = input.Substring(0, input.IndexOf(delimiter));
-			input = input.Substring(input.IndexOf(delimiter) + 1);
+			int index = input.IndexOf(delimiter);
+			if (index == -1)
+				index = input.Length;
+			string output = input.Substring(0, index);
+			input = input.Substring(Math.Min(index + 1, input.Length));
 			
 			return output;
 		}
@@ -124,11 +128,11 @@ namespace HTTP
 					return;
 				
 				string name = line.Substring(0, separator),
-				       value = line.Substring(separator + 2, line.Length - separator - 2 - 2);
+				       value = line.Substring(separator + 1).Trim();
 				
 				// Add it to the headers list. (Watch for duplicated headers).
 				if (this.headers == null)
-					this.headers = new Dictionary<string, List<string>>();
+					this.headers = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
 				
 				List<string> values;
 				if (!this.headers.TryGetValue(name, out values))
@@ -159,6 +163,22 @@ namespace HTTP
 							break;
 						body.Write(buffer, 0, bytesRead);
 						remainingBytes = remainingBytes - bytesRead;
+					}
+					bytes = body.ToArray();
+				}
+			}
+			List<string> encoding;
+			if (bytesToread == 0 && this.headers != null && this.headers.TryGetValue("Transfer-Encoding", out encoding) && encoding.Contains("chunked")) {
+				using (MemoryStream body = new MemoryStream()) {
+					int chunkSize;
+					while (int.TryParse(Encoding.ASCII.GetString(NextLine(stream).ToArray()).Split(';')[0], NumberStyles.HexNumber, null, out chunkSize) && chunkSize > 0) {
+						byte [] buffer = new byte[chunkSize];
+						int bytesRead, remainingBytes = chunkSize;
+						while (remainingBytes > 0 && (bytesRead = stream.Read(buffer, 0, remainingBytes)) > 0) {
+							body.Write(buffer, 0, bytesRead);
+							remainingBytes = remainingBytes - bytesRead;
+						}
+						NextLine(stream);
 					}
 					bytes = body.ToArray();
 				}

@@ -106,16 +106,31 @@ namespace Game.Tests
 			finally { PlayerLoop.Reset(); backend.Stop(); }
 		}
 
+		static HTTP.Response Read(string reply)
+		{
+			HTTP.Response response = new HTTP.Response();
+			response.ReadFromStream(new MemoryStream(Encoding.ASCII.GetBytes(reply)));
+			return response;
+		}
+
 		[Fact]
 		public void U2_ResponseReadsStatusHeadersAndBody()
 		{
-			byte[] reply = Encoding.ASCII.GetBytes("HTTP/1.1 404 Not Found\r\nContent-Type: text/plain\r\nX-Twice: a\r\nX-Twice: b\r\nContent-Length: 5\r\n\r\nhello");
-			HTTP.Response response = new HTTP.Response();
-			response.ReadFromStream(new MemoryStream(reply));
+			HTTP.Response response = Read("HTTP/1.1 404 Not Found\r\nContent-Type: text/plain\r\nX-Twice: a\r\nX-Twice: b\r\nContent-Length: 5\r\n\r\nhello");
 			Assert.Equal(404, response.status);
 			Assert.Equal("Not Found", response.message);
 			Assert.Equal(new[] { "a", "b" }, response.headers["X-Twice"]);
 			Assert.Equal("hello", Encoding.ASCII.GetString(response.bytes));
+		}
+
+		[Fact]
+		public void U2_ResponseWithoutReasonLowercaseHeadersOrChunksStillReadsItsBody()
+		{
+			HTTP.Response response = Read("HTTP/1.1 200\r\ncontent-length:2\r\n\r\nok");
+			Assert.Equal(200, response.status);
+			Assert.Equal("ok", Encoding.ASCII.GetString(response.bytes));
+			Assert.Equal("hello", Encoding.ASCII.GetString(Read("HTTP/1.1 200 OK\r\nTransfer-Encoding: chunked\r\n\r\n3\r\nhel\r\n2;x=y\r\nlo\r\n0\r\n\r\n").bytes));
+			Assert.Equal(0, Read("").status);
 		}
 	}
 }

@@ -30,14 +30,15 @@ namespace Game.Tests
 			Hashtable root = new Hashtable
 			{
 				{ "s", "héllo" }, { "i", 42 }, { "l", 1L << 40 }, { "d", 2.5 }, { "b", true },
-				{ "t", date }, { "o", inner }, { "a", new ArrayList { 1, "two" } }, { "skipped", null },
+				{ "t", date }, { "o", inner }, { "a", new ArrayList { 1, "two" } }, { "skipped", null }, { "", 3 },
 			};
 			byte[] bytes = Serialize(root);
 
 			Assert.Equal(bytes.Length, BitConverter.ToInt32(bytes, 0));
 			Assert.Equal(0, bytes[bytes.Length - 1]);
 			BsonDocument doc = BsonSerializer.Deserialize<BsonDocument>(bytes);
-			Assert.Equal(8, doc.ElementCount);
+			Assert.Equal(9, doc.ElementCount);
+			Assert.Equal(3, doc[""].AsInt32);
 			Assert.Equal("héllo", doc["s"].AsString);
 			Assert.Equal(42, doc["i"].AsInt32);
 			Assert.Equal(1L << 40, doc["l"].AsInt64);
@@ -74,6 +75,16 @@ namespace Game.Tests
 
 			Assert.Equal(64, w);
 			Assert.Equal(64, h);
+			AssertPlacedApart(rects, w, h);
+
+			rects = new[] { new UnityEngine.Rect(5, 6, 100, 1), new UnityEngine.Rect(0, 0, 1, 1) };
+			RectPacker.Fit(rects, out w, out h);
+			Assert.Equal(128, w);
+			AssertPlacedApart(rects, w, h);
+		}
+
+		static void AssertPlacedApart(UnityEngine.Rect[] rects, int w, int h)
+		{
 			for (int i = 0; i < rects.Length; i++)
 			{
 				Assert.True(rects[i].xMax <= w && rects[i].yMax <= h);
@@ -86,7 +97,7 @@ namespace Game.Tests
 		public void U3_RectTooBigForTheEstimateLogsWrongFit()
 		{
 			using LogCapture log = new LogCapture();
-			UnityEngine.Rect[] rects = { new UnityEngine.Rect(5, 6, 100, 1), new UnityEngine.Rect(0, 0, 1, 1) };
+			UnityEngine.Rect[] rects = { new UnityEngine.Rect(5, 6, 16, 16), new UnityEngine.Rect(0, 0, 17, 17) };
 			int w, h;
 			RectPacker.Fit(rects, out w, out h);
 

@@ -218,6 +218,7 @@ namespace CoreLib.Serialization
         {
             if (String.IsNullOrEmpty(str))
             {
+                writer.Write(TERMINATOR);
             }
             else
             {
