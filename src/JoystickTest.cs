@@ -10,6 +10,7 @@ public class JoystickTest : MonoBehaviour
 
     private void Start()
     {
+        this._Carema = UICamera.mainCamera;
     }
 
     private void OnPress(bool isDown)

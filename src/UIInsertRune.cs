@@ -258,8 +258,7 @@ public class UIInsertRune : MonoBehaviour {
 			leftBuilder.Append("O");
 		}
 		
-		// Stays 0 when no item is selected, so no "X" marks are added and the other closing text
-		// is used.
+		// Stays 0 when no item is selected, so no "X" marks are added.
 		int count = 0;
 		if (_currentItem != null)
 		{
@@ -279,7 +278,7 @@ public class UIInsertRune : MonoBehaviour {
 		} 
 		else 
 		{
-			leftBuilder.Append("[-/]");
+			leftBuilder.Append("[-]");
 		}
 		leftInfo.text = leftBuilder.ToString();
 		

@@ -52,6 +52,7 @@ public class ActiveAnimation : IgnoreTimeScale
 public static class UICamera
 {
 	public static Vector2 lastTouchPosition;
+	public static Camera mainCamera;
 }
 
 /// <summary>The text of the current language by key; a key with no text gives the key itself.</summary>

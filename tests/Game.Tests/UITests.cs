@@ -113,6 +113,15 @@ namespace Game.Tests
 				screen.Enter(null);
 				screen.UpdateInfoWhenSelectItem(new List<UIInventoryItem>(), left, right, selected);
 				Assert.Equal("Inserting 0/0 Rune", right.text);
+				Assert.Equal("Remaining Rune Slots [22B800][-]", left.text);
+
+				UICamera.mainCamera = Widget<Camera>("ui camera");
+				JoystickTest stick = Widget<JoystickTest>("stick");
+				stick._joystick = Widget<Joystick>("joystick");
+				PlayerLoop.Frame();
+				UICamera.lastTouchPosition = new Vector2(40, 30);
+				stick.gameObject.SendMessage("OnPress", true, SendMessageOptions.RequireReceiver);
+				Assert.Equal(new Vector3(40, 30, 0), stick._joystick.transform.position);
 			}
 			finally { PlayerLoop.Reset(); backend.Stop(); }
 		}
