@@ -126,7 +126,10 @@ public partial class PostProcessManager : MonoBehaviour
 
 	void OnApplicationPause( bool pause )
 	{
-		Destroy();
+		if( pause )
+			Destroy();
+		else
+			Init();
 	}
 	
 	
@@ -298,7 +301,7 @@ public partial class PostProcessManager : MonoBehaviour
 		}
 		else
 		{ 
-			if(!IsScreenshotModeInProgress && (_screenTexture.width != Screen.width || _screenTexture.height != Screen.height) || (_screenDepthTexture != null && (_screenDepthTexture.width != Screen.width || _screenDepthTexture.height != Screen.height))  || !_haveProgram || !_haveTarget )
+			if(!IsScreenshotModeInProgress && ((_screenTexture.width != Screen.width || _screenTexture.height != Screen.height) || (_screenDepthTexture != null && (_screenDepthTexture.width != Screen.width || _screenDepthTexture.height != Screen.height)))  || !_haveProgram || !_haveTarget )
 			{
 				 RenderTextureManager.DestroyAllRenderTextures();
 				 RenderTextureManager.CreateAllRenderTextures();

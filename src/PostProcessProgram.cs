@@ -17,7 +17,8 @@ public partial class PostProcessProgram
 	{
 		_composeMaterial = new Material( composeShader );
 		
-		if( !Shader.Find( DEBUG_OUTPUT_SHADER ).isSupported )
+		Shader debugShader = Shader.Find( DEBUG_OUTPUT_SHADER );
+		if( debugShader == null || !debugShader.isSupported )
 			return;
 		
 		_debugMaterial = new Material( PostProcessMaterials.DebugMaterial );

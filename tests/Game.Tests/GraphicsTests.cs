@@ -57,6 +57,11 @@ namespace Game.Tests
 			manager.Interpolate(target, 2 * Time.deltaTime);
 			Frames(1);
 			Assert.Equal(0.4f, Compose().GetFloat("_ChromaticAberration"), 4);
+
+			manager.gameObject.SendMessage("OnApplicationPause", true, SendMessageOptions.RequireReceiver);
+			manager.gameObject.SendMessage("OnApplicationPause", false, SendMessageOptions.RequireReceiver);
+			Frames(2);
+			Assert.NotNull(Compose());
 			PlayerLoop.Reset();
 		}
 
