@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's inspector and component attributes: markers only.
+// Stand-in for the Unity engine's inspector and component attributes and its AOT callback marker: markers only.
 using System;
 
 namespace UnityEngine
@@ -8,4 +8,9 @@ namespace UnityEngine
 	public sealed class ExecuteInEditMode : Attribute { }
 	public sealed class AddComponentMenu : Attribute { public AddComponentMenu(string menuName) { } }
 	public sealed class ContextMenu : Attribute { public ContextMenu(string itemName) { } }
+}
+
+namespace AOT
+{
+	public sealed class MonoPInvokeCallbackAttribute : Attribute { public MonoPInvokeCallbackAttribute(Type type) { } }
 }

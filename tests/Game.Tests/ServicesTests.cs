@@ -27,6 +27,12 @@ namespace Game.Tests
 			Assert.Contains("[ads] show interstitial Menu", logs);
 			Zenmetor.ChartBoost.ChartBoost.ShowMoreApps();
 			Assert.Contains("[ads] show more apps", logs);
+
+			int asked = 0;
+			Zenmetor.ChartBoost.Utils.CacheRequestor requestor = new Zenmetor.ChartBoost.Utils.CacheRequestor(location => asked++, null, 2, 300);
+			for (int i = 0; i < 3; i++) requestor.AddRequest(new Zenmetor.ChartBoost.Utils.InterstitialCacheRequest("Shop"));
+			for (int i = 0; i < 4; i++) PlayerLoop.Frame();
+			Assert.Equal(2, asked);
 			PlayerLoop.Reset();
 		}
 

@@ -27,6 +27,16 @@ namespace Zenmetor.ChartBoost {
         private static CacheRequestor _cacheRequestor;
         private static bool _isInitialized = false;
 
+        // Held for as long as the native side may call them back, so they are never collected.
+        private static readonly System.Action<string> _didDismissInterstitial = DidDismissInterstitial;
+        private static readonly System.Action<string> _didCacheInterstitial = DidCacheInterstitial;
+        private static readonly System.Action<string,int> _didFailToLoadInterstitial = DidFailToLoadInterstitial;
+        private static readonly System.Action<string> _didCloseInterstitial = DidCloseInterstitial;
+        private static readonly System.Action _didDismissMoreApps = DidDismissMoreApps;
+        private static readonly System.Action _didCacheMoreApps = DidCacheMoreApps;
+        private static readonly System.Action<int> _didFailToLoadMoreApps = DidFailToLoadMoreApps;
+        private static readonly System.Action _didCloseMoreApps = DidCloseMoreApps;
+
 #if UNITY_IOS
         /// <summary>
         /// The eight callbacks must be passed in exactly this order, the four interstitial events
@@ -89,10 +99,12 @@ namespace Zenmetor.ChartBoost {
 #endif
         
 
+        [AOT.MonoPInvokeCallback(typeof(System.Action<string>))]
         private static void DidDismissInterstitial(string location) {
 
         }
 
+        [AOT.MonoPInvokeCallback(typeof(System.Action<string>))]
         private static void DidCacheInterstitial(string location) {
             if (onCachingInterstitial != null) {
                 onCachingInterstitial(location);
@@ -103,20 +115,24 @@ namespace Zenmetor.ChartBoost {
         /// errorInt is ignored: any load failure adds a new request for the same location to the
         /// CacheRequestor, which in turn calls CacheInterstitial again.
         /// </summary>
+        [AOT.MonoPInvokeCallback(typeof(System.Action<string,int>))]
         private static void DidFailToLoadInterstitial(string location, int errorInt) {
             _cacheRequestor.AddRequest(new InterstitialCacheRequest(location));
         }
 
+        [AOT.MonoPInvokeCallback(typeof(System.Action<string>))]
         private static void DidCloseInterstitial(string location) {
             if (onClosingInterstitial != null) {
                 onClosingInterstitial(location);
             }
         }
 
+        [AOT.MonoPInvokeCallback(typeof(System.Action))]
         private static void DidDismissMoreApps() {
 
         }
 
+        [AOT.MonoPInvokeCallback(typeof(System.Action))]
         private static void DidCacheMoreApps() {
             if (onCachingMoreApps != null) {
                 onCachingMoreApps();
@@ -126,10 +142,12 @@ namespace Zenmetor.ChartBoost {
         /// <summary>
         /// The more-apps page takes the same retry path, and its error code is also ignored.
         /// </summary>
+        [AOT.MonoPInvokeCallback(typeof(System.Action<int>))]
         private static void DidFailToLoadMoreApps(int errorInt) {
             _cacheRequestor.AddRequest(new MoreAppsCacheRequest());
         }
 
+        [AOT.MonoPInvokeCallback(typeof(System.Action))]
         private static void DidCloseMoreApps() {
             if (onClosingMoreApps != null) {
                 onClosingMoreApps();
@@ -149,14 +167,14 @@ namespace Zenmetor.ChartBoost {
             gameObject.AddComponent(typeof(CoroutineHelper));
 
             ChartBoost_initialize(appId, appSignature,
-                DidDismissInterstitial,
-                DidCacheInterstitial,
-                DidFailToLoadInterstitial,
-                DidCloseInterstitial,
-                DidDismissMoreApps,
-                DidCacheMoreApps,
-                DidFailToLoadMoreApps,
-                DidCloseMoreApps);
+                _didDismissInterstitial,
+                _didCacheInterstitial,
+                _didFailToLoadInterstitial,
+                _didCloseInterstitial,
+                _didDismissMoreApps,
+                _didCacheMoreApps,
+                _didFailToLoadMoreApps,
+                _didCloseMoreApps);
 
             // initialize cache requestor
             _cacheRequestor = new CacheRequestor(CacheInterstitial, CacheMoreApps, 10, 300);

@@ -70,6 +70,11 @@ namespace Zenmetor.FlurryAds
             delegate void ViewClosedCallback();
             delegate void RewardReceivedCallback();
 
+            // Held for as long as the native side may call them back, so they are never collected.
+            static readonly ViewOpenedCallback _viewOpened = ViewOpened;
+            static readonly ViewClosedCallback _viewClosed = ViewClosed;
+            static readonly RewardReceivedCallback _rewardReceived = RewardReceived;
+
 #if UNITY_IOS
             [DllImport(DLLIMPORT_NAME, CharSet = CharSet.Ansi)]
             static extern void FlurryAds_initialize(string apiKey, string adSpaceName);
@@ -106,7 +111,7 @@ namespace Zenmetor.FlurryAds
             public static void Initialize(string apiKey, string adSpaceName)
             {
                 FlurryAds_initialize(apiKey, adSpaceName);
-                FlurryAds_setCallbacks(ViewOpened, ViewClosed, RewardReceived);
+                FlurryAds_setCallbacks(_viewOpened, _viewClosed, _rewardReceived);
             }
 
             public static void SetUserID(string userId)

@@ -1,9 +1,9 @@
 /*
  * Turns cache requests into calls on the two actions passed to the constructor. AddRequest first
  * removes any queued entry for the same request object. It then starts a coroutine that yields
- * once and records the current time with the frequency limiter. Depending on the request's runtime
- * type, it then calls the interstitial action with the request's location or calls the more-apps
- * action.
+ * once, then once a frame until the frequency limiter records the current time. Depending on the
+ * request's runtime type, it then calls the interstitial action with the request's location or
+ * calls the more-apps action.
  */
 using System.Collections;
 using Zenmetor.ChartBoost.Utils;
@@ -37,7 +37,11 @@ namespace Zenmetor.ChartBoost.Utils {
         IEnumerator ProcessRequest(ICacheRequest request) {
             yield return new WaitForSeconds(0f);
             float currentTime = GetCurrentTime();
-            _frequencyLimiter.Reuqest(currentTime);
+            while (!_frequencyLimiter.Reuqest(currentTime)) {
+                // over the limit: asked again in the next frame
+                yield return null;
+                currentTime = GetCurrentTime();
+            }
             if (request is InterstitialCacheRequest) {
                 _cacheInterstitialAction(((InterstitialCacheRequest)request).Location);
             } else if (request is MoreAppsCacheRequest) {

@@ -22,10 +22,10 @@ namespace Zenmetor.ChartBoost.Utils {
         /// <summary>
         /// Drops times older than _forPeriod. It then records currentTime if the queue is empty, or
         /// if fewer than _nRequests remain and currentTime is more than _onceTimeLimit after the
-        /// oldest time. Nothing is returned. Example with 10 and 300 and calls at times 0 to 9: a
-        /// call at 10 is not recorded, while at 301 the time 0 is dropped and 301 is recorded.
+        /// oldest time, and returns whether it did. Example with 10 and 300 and calls at times 0 to
+        /// 9: a call at 10 is not recorded, while at 301 the time 0 is dropped and 301 is recorded.
         /// </summary>
-        public void Reuqest(float currentTime) {
+        public bool Reuqest(float currentTime) {
             while (true) {
                 bool isFirstRequest = _queue.Count == 0;
                 float lastRequestTime = isFirstRequest ? -1f : _queue.Peek();
@@ -37,9 +37,9 @@ namespace Zenmetor.ChartBoost.Utils {
                 } else if (isFirstRequest || (_queue.Count < _nRequests && framePeriod > _onceTimeLimit)) {
                     // make a request
                     _queue.Enqueue(currentTime);
-                    return;
+                    return true;
                 } else {
-                    return;
+                    return false;
                 }
             }
         }
