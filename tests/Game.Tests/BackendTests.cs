@@ -46,9 +46,12 @@ namespace Game.Tests
 			{
 				Assert.True(Login(backend.EdgePort, backend.HttpPort, "alice", "sid-1"));
 				Assert.False(Login(backend.EdgePort, backend.HttpPort, "alice", "wrong"));
+				Zenmetor.Gluon.NetworkManager.getSocketsUseIPV6Addresses = false;
+				Assert.True(Login(backend.EdgePort, backend.HttpPort, "alice", "sid-1"));
 			}
 			finally
 			{
+				Zenmetor.Gluon.NetworkManager.getSocketsUseIPV6Addresses = true;
 				PlayerLoop.Reset();
 				backend.Stop();
 			}
@@ -83,6 +86,11 @@ namespace Game.Tests
 				backend.Push("dave", (System.Text.Json.Nodes.JsonObject)notification.DeepClone());
 				for (int i = 0; i < 50; i++) { PlayerLoop.Frame(); Thread.Sleep(10); }
 				Assert.Single(payloads);
+
+				// a message that cannot be read ends the connection, and the client is told (B6)
+				backend.Push("dave", new System.Text.Json.Nodes.JsonObject { ["cls"] = "CGSOnCustomGameServerNotification", ["status"] = 5 });
+				RunUntil(() => !GluonClient.IsConnected());
+				Assert.False(GluonClient.IsConnected());
 			}
 			finally { PlayerLoop.Reset(); backend.Stop(); }
 		}

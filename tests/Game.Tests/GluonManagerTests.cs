@@ -123,9 +123,17 @@ namespace Game.Tests
 				manager.LoginGluon();
 				manager.Initialize();
 				RunUntil(zenmetor.Gluon.GluonClient.IsConnected);
+				int resets = 0;
+				((zenmetor.Gluon.GluonImpl)zenmetor.Gluon.Gluon.Instance).Reset(done => resets++);
+				RunUntil(() => resets > 0);
+				manager.LoginGluon();
+				manager.Initialize();
+				RunUntil(zenmetor.Gluon.GluonClient.IsConnected);
+				warnings.Clear();
 				zenmetor.Gluon.Gluon.Instance.Disconnect();
 				RunUntil(() => warnings.Contains("Gluon Disconnected... reason = "));
 				Assert.Contains("Gluon Disconnected... reason = ", warnings);
+				Assert.Equal(1, resets);
 			}
 			finally { PlayerLoop.Reset(); backend.Stop(); }
 		}

@@ -152,7 +152,7 @@ namespace zenmetor.Gluon
             }
             else
             {
-                this.onConnectDelegate(false);
+                this.Connect(server, port);
             }
         }
 
@@ -197,8 +197,12 @@ namespace zenmetor.Gluon
 
 		protected void EnqueueEvent(Event evt)
 		{
-			lock (qeueue)
-				qeueue.Enqueue(evt);
+			// after Dispose nobody reads the queue, so late events from the socket threads are dropped
+			Queue<Event> queue = qeueue;
+			if (queue == null)
+				return;
+			lock (queue)
+				queue.Enqueue(evt);
 		}
 
         #region Send / Receive
@@ -342,12 +346,16 @@ namespace zenmetor.Gluon
                         break;
                     default:
                         ThrowExceptionWithDetails(e, "EdgeConnection::ReadHeaderCallback()...");
+                        // OperationAborted: closed by CloseSocket, which tells the owner itself
+                        if (e.SocketErrorCode != SocketError.OperationAborted)
+                            this.EnqueueEvent(new DisconnectEvent(DisconnectReason.Unknown));
                         break;
                 }
             }
             catch (Exception e)
             {
                 ThrowExceptionWithDetails(e, "EdgeConnection::ReadHeaderCallback()...");
+                this.EnqueueEvent(new DisconnectEvent(DisconnectReason.Unknown));
             }
         }
 
@@ -425,11 +433,15 @@ namespace zenmetor.Gluon
                         EnqueueEvent(new DisconnectEvent(DisconnectReason.Unknown));
                         break;
                     default:
+                        // OperationAborted: closed by CloseSocket, which tells the owner itself
+                        if (e.SocketErrorCode != SocketError.OperationAborted)
+                            EnqueueEvent(new DisconnectEvent(DisconnectReason.Unknown));
                         break;
                 }
             }
             catch (Exception e)
             {
+                EnqueueEvent(new DisconnectEvent(DisconnectReason.Unknown));
             }
         }
 

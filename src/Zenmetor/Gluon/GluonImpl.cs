@@ -416,7 +416,10 @@ namespace zenmetor.Gluon
 			{
 				onLoginStateChangedDelegate(false, false);
 			}
-			this.authenticatePlayerFlow.player = null;
+			if (this.authenticatePlayerFlow != null)
+			{
+				this.authenticatePlayerFlow.player = null;
+			}
 			this.ResetCachedValuesOnLogout();
 			if (this.callersOnLogout != null)
 			{
@@ -492,8 +495,14 @@ namespace zenmetor.Gluon
 		private void OnDisconnectedForLogoutFacebook()
 		{
 			GluonClient.RemoveEventHandler(new GluonClient.DisconnectedDelegate(this.OnDisconnectedForLogoutFacebook));
-			base.OnLoginStateChanged(false, false);
-			this.authenticatePlayerFlow.player = null;
+			if (base.OnLoginStateChanged != null)
+			{
+				base.OnLoginStateChanged(false, false);
+			}
+			if (this.authenticatePlayerFlow != null)
+			{
+				this.authenticatePlayerFlow.player = null;
+			}
 			this.ResetCachedValuesOnLogout();
 			if (this.onLogoutFacebookInternal != null)
 			{
@@ -567,7 +576,7 @@ namespace zenmetor.Gluon
 			}
 			if (this.callersOnRegisterEmail != null)
 			{
-				this.callersOnRegisterEmail(ErrorType.REGISTER_FACEBOOK_FAIL_DEVICE_LOGIN, null);
+				this.callersOnRegisterEmail(ErrorType.REGISTER_EMAIL_OTHER_ERROR, null);
 			}
 			this.loginEmailFlow = null;
 		}
@@ -575,8 +584,14 @@ namespace zenmetor.Gluon
 		private void OnDisconnectedForLogoutEmail()
 		{
 			GluonClient.RemoveEventHandler(new GluonClient.DisconnectedDelegate(this.OnDisconnectedForLogoutEmail));
-			base.OnLoginStateChanged(false, false);
-			this.authenticatePlayerFlow.player = null;
+			if (base.OnLoginStateChanged != null)
+			{
+				base.OnLoginStateChanged(false, false);
+			}
+			if (this.authenticatePlayerFlow != null)
+			{
+				this.authenticatePlayerFlow.player = null;
+			}
 			this.ResetCachedValuesOnLogout();
 			if (this.onLogoutEmailInternal != null)
 			{
