@@ -81,7 +81,7 @@ public static class JSON {
 
         if (val is bool)
         {
-            sb.Append((string)((bool)val ? "1" : "0"));
+            sb.Append((bool)val ? "1" : "0");
 			return;
 		}
 

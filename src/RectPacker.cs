@@ -58,7 +58,7 @@ public class RectPacker
 		
 		width  = mathExt.SnapToNextPowerOf2( Math.Max( (int)Mathf.Sqrt( area / 0.95f ), maxW ) );
 		height = mathExt.SnapToNextPowerOf2( Math.Max( (int)Mathf.Sqrt( area / 0.95f ), maxH ) );
-		Node root = new Node( false, 0, 0, (int)width, (int)height, null, null);
+		Node root = new Node( false, 0, 0, width, height, null, null);
 		
 		for( int i = 0; i < numRects; i++) 
 		{
@@ -71,8 +71,8 @@ public class RectPacker
 			
 			Node fitNode = SplitNode(blocks[i].fit, blocks[i].w, blocks[i].h);
 			
-			rects[blocks[i].index].x = (float)fitNode.x;
-			rects[blocks[i].index].y = (float)fitNode.y;
+			rects[blocks[i].index].x = fitNode.x;
+			rects[blocks[i].index].y = fitNode.y;
 			rects[blocks[i].index].width = blocks[i].w;
 			rects[blocks[i].index].height = blocks[i].h;
 		}

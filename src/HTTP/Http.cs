@@ -189,7 +189,7 @@ namespace HTTP
 
 		private static MemoryStream NextLine(Stream fromStream)
 		{
-			int data = -1;
+			int data;
 			MemoryStream buffer = new MemoryStream();
 			
 			do

@@ -209,7 +209,7 @@ namespace CoreLib.Serialization
         private void SerializeString(string str, BinaryWriter writer)
         {
             int len = Encoding.UTF8.GetByteCount(str) + 1;
-            writer.Write((int)(len));
+            writer.Write(len);
             writer.Write(Encoding.UTF8.GetBytes(str));
             writer.Write(TERMINATOR);
         }
@@ -232,7 +232,7 @@ namespace CoreLib.Serialization
 
         private void SerializeBinary(byte[] data, BinaryWriter writer)
         {
-            writer.Write((int)data.Length);
+            writer.Write(data.Length);
             /* generic */
             writer.Write((byte)0);
             writer.Write(data);
