@@ -99,7 +99,7 @@ public class LoopList : MonoBehaviour
 	/// The two move overloads differ only by the bool. A call with one float argument binds to the
 	/// single-parameter version.
 	/// </summary>
-	private void move(float offset, bool isScorllTo)
+	private void move(float offset, bool isScrollTo)
 	{
 	}
 

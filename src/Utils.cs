@@ -49,7 +49,7 @@ public static partial class Utils
 
     public delegate string OnGetTableKeyName(Hashtable usingTable);
 
-    public delegate void OnUpdateLiveOpesData<T>(T obj, Hashtable tabel);
+    public delegate void OnUpdateLiveOpesData<T>(T obj, Hashtable table);
 
     private static string _md5Key = null;
 
