@@ -23,7 +23,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void U1_BsonTableReadsBackAsTheSameDocument()
+		public void BsonTableReadsBackAsTheSameDocument()
 		{
 			DateTime date = new DateTime(2020, 5, 17, 8, 30, 0, DateTimeKind.Utc);
 			Hashtable inner = new Hashtable { { "deep", "yes" } };
@@ -50,7 +50,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void U1_BsonListRootHasItsOwnLengthFirst()
+		public void BsonListRootHasItsOwnLengthFirst()
 		{
 			byte[] bytes = Serialize(new ArrayList { 7 });
 			// int32 length, 0x10 "0\0" int32 7, terminator
@@ -60,14 +60,14 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void U1_BsonRootThatIsNoTableOrListThrows()
+		public void BsonRootThatIsNoTableOrListThrows()
 		{
 			Exception e = Assert.Throws<Exception>(() => Serialize("text"));
 			Assert.Contains("must be an Hashtable", e.Message);
 		}
 
 		[Fact]
-		public void U3_RectPackerPlacesRectanglesWithoutOverlap()
+		public void RectPackerPlacesRectanglesWithoutOverlap()
 		{
 			UnityEngine.Rect[] rects = { new UnityEngine.Rect(0, 0, 30, 20), new UnityEngine.Rect(0, 0, 10, 40), new UnityEngine.Rect(0, 0, 25, 25), new UnityEngine.Rect(0, 0, 8, 8) };
 			int w, h;
@@ -94,7 +94,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void U3_RectTooBigForTheEstimateLogsWrongFit()
+		public void RectTooBigForTheEstimateLogsWrongFit()
 		{
 			using LogCapture log = new LogCapture();
 			UnityEngine.Rect[] rects = { new UnityEngine.Rect(5, 6, 16, 16), new UnityEngine.Rect(0, 0, 17, 17) };
@@ -107,7 +107,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void U3_CycleListRemoveHeadAndTailMoveTheStart()
+		public void CycleListRemoveHeadAndTailMoveTheStart()
 		{
 			CycleList list = new CycleList(4, 8);
 			FieldInfo start = typeof(CycleList).GetField("_start", BindingFlags.NonPublic | BindingFlags.Instance);
