@@ -7,7 +7,7 @@ using UnityEngine;
 public class LoadingScreen : MonoBehaviour {
 	public UISlider _loadingProgress;
 	
-	private AsyncOperation _asynOperation;
+	private AsyncOperation _asyncOperation;
 	private bool _loading;
 	private float _fadeTime;
 	
@@ -20,7 +20,7 @@ public class LoadingScreen : MonoBehaviour {
 	void Update () {
 	}
 	
-	public void StartProgress(AsyncOperation asynOp) {
+	public void StartProgress(AsyncOperation asyncOp) {
 	}
 	
 	public void StartProgress() {
