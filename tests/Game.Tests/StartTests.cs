@@ -6,7 +6,7 @@ namespace Game.Tests
 	public class StartTests
 	{
 		[Fact]
-		public void S1_BootSceneSetsItsManagersGoingAndWithNoBackendTheLoginFailsAndSaysSo()
+		public void BootSceneSetsItsManagersGoingAndWithNoBackendTheLoginFailsAndSaysSo()
 		{
 			PlayerLoop.Reset();
 			using LogCapture logs = new LogCapture(LogType.Log);
@@ -31,7 +31,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void P3_ReadableBinaryKeepsTheAccountAndAnUnreadableOneDowngradesIt()
+		public void ReadableBinaryKeepsTheAccountAndAnUnreadableOneDowngradesIt()
 		{
 			PlayerLoop.Reset();
 			using LogCapture errors = new LogCapture(LogType.Error);
