@@ -182,7 +182,7 @@ namespace zenmetor.Gluon
 		{
 			PlatformMessageDelegate handlers;
 			Instance.typeHandlers.TryGetValue(type, out handlers);
-			Instance.typeHandlers[type] = (PlatformMessageDelegate)Delegate.Combine(Delegate.Remove(handlers, handler), handler);
+			Instance.typeHandlers[type] = handlers - handler + handler;
 		}
 		
 		public static void RemoveEventHandler(DisconnectedDelegateWithDescription handler)

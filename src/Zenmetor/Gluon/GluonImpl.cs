@@ -168,10 +168,9 @@ namespace zenmetor.Gluon
 		private void OnDisconnectedByClient(DisconnectReason dr, string description)
 		{
 			GluonClient.UnregisterSharedPropertyNotifications();
-			Gluon.OnLoginStateChangedDelegate onLoginStateChangedDelegate = this.OnLoginStateChanged;
-			if (onLoginStateChangedDelegate != null)
+			if (base.OnLoginStateChanged != null)
 			{
-				onLoginStateChangedDelegate(false, false);
+				base.OnLoginStateChanged(false, false);
 			}
 			if (this.authenticatePlayerFlow != null)
 			{
@@ -291,11 +290,10 @@ namespace zenmetor.Gluon
 				this.AuthenticateDeviceForLogin();
 				return;
 			}
-			RegisterMessage oppRegisterMessage = GluonClient.oppRegisterMessage;
-			if (oppRegisterMessage != null)
+			if (GluonClient.oppRegisterMessage != null)
 			{
-				Gluon.Print("OnConnected failed with description: " + GluonClient.srdFailMessageMap[oppRegisterMessage.GetLastErrorCode()], false);
-				zenmetor.Platform.Diagnostics.Diagnostics.Counter("gluon.connectionerror." + oppRegisterMessage.GetLastErrorCode());
+				Gluon.Print("OnConnected failed with description: " + GluonClient.srdFailMessageMap[GluonClient.oppRegisterMessage.GetLastErrorCode()], false);
+				zenmetor.Platform.Diagnostics.Diagnostics.Counter("gluon.connectionerror." + GluonClient.oppRegisterMessage.GetLastErrorCode());
 			}
 			GluonClient.Disconnect(DisconnectReason.ERROR);
 			this.InvokeOnLoginDelegateFail();
@@ -411,10 +409,9 @@ namespace zenmetor.Gluon
 		private void OnDisconnectedForLogout()
 		{
 			GluonClient.RemoveEventHandler(new GluonClient.DisconnectedDelegate(this.OnDisconnectedForLogout));
-			Gluon.OnLoginStateChangedDelegate onLoginStateChangedDelegate = this.OnLoginStateChanged;
-			if (onLoginStateChangedDelegate != null)
+			if (base.OnLoginStateChanged != null)
 			{
-				onLoginStateChangedDelegate(false, false);
+				base.OnLoginStateChanged(false, false);
 			}
 			if (this.authenticatePlayerFlow != null)
 			{
@@ -438,9 +435,8 @@ namespace zenmetor.Gluon
 			{
 				value = Gluon.GetValidatedTimeout((float)timeoutInSeconds);
 			}
-			timeoutInSeconds = new float?(value);
 			AuthenticatePlayerFlow authenticatePlayerFlow = new AuthenticatePlayerFlow(onChangedNickName);
-			authenticatePlayerFlow.ChangeNickName(currentName, proposedName, (float)timeoutInSeconds);
+			authenticatePlayerFlow.ChangeNickName(currentName, proposedName, value);
 		}
 
 		public override void RegisterCGSType(Type type)
@@ -652,130 +648,124 @@ namespace zenmetor.Gluon
 
 		public override void AddCustomGameServerCallback(Gluon.OnCustomGameServerNotification deleg)
 		{
-			this.onCustomGameServer = (Gluon.OnCustomGameServerNotification)Delegate.Remove(this.onCustomGameServer, deleg);
-			this.onCustomGameServer = (Gluon.OnCustomGameServerNotification)Delegate.Combine(this.onCustomGameServer, deleg);
+			this.onCustomGameServer -= deleg;
+			this.onCustomGameServer += deleg;
 		}
 
 		public override void RemoveCustomGameServerCallback(Gluon.OnCustomGameServerNotification deleg)
 		{
-			this.onCustomGameServer = (Gluon.OnCustomGameServerNotification)Delegate.Remove(this.onCustomGameServer, deleg);
+			this.onCustomGameServer -= deleg;
 		}
 
 		public override void AddReceivePrivateMessageCallback(Gluon.OnReceivePrivateMessageNotification deleg)
 		{
-			this.onReceivePrivateMessage = (Gluon.OnReceivePrivateMessageNotification)Delegate.Combine(this.onReceivePrivateMessage, deleg);
+			this.onReceivePrivateMessage += deleg;
 		}
 
 		public override void RemoveReceivePrivateMessageCallback(Gluon.OnReceivePrivateMessageNotification deleg)
 		{
-			this.onReceivePrivateMessage = (Gluon.OnReceivePrivateMessageNotification)Delegate.Remove(this.onReceivePrivateMessage, deleg);
+			this.onReceivePrivateMessage -= deleg;
 		}
 
 		public override void AddReceiveRoomMessageCallback(Gluon.OnReceiveRoomMessageNotification deleg)
 		{
-			this.onReceiveRoomMessage = (Gluon.OnReceiveRoomMessageNotification)Delegate.Combine(this.onReceiveRoomMessage, deleg);
+			this.onReceiveRoomMessage += deleg;
 		}
 
 		public override void RemoveReceiveRoomMessageCallback(Gluon.OnReceiveRoomMessageNotification deleg)
 		{
-			this.onReceiveRoomMessage = (Gluon.OnReceiveRoomMessageNotification)Delegate.Remove(this.onReceiveRoomMessage, deleg);
+			this.onReceiveRoomMessage -= deleg;
 		}
 
 		public override void AddGroupAttributesModifiedCallback(Gluon.OnGroupAttributesModifiedNotification deleg)
 		{
-			this.onGroupAttributesModified = (Gluon.OnGroupAttributesModifiedNotification)Delegate.Combine(this.onGroupAttributesModified, deleg);
+			this.onGroupAttributesModified += deleg;
 		}
 
 		public override void RemoveGroupAttributesModifiedCallback(Gluon.OnGroupAttributesModifiedNotification deleg)
 		{
-			this.onGroupAttributesModified = (Gluon.OnGroupAttributesModifiedNotification)Delegate.Remove(this.onGroupAttributesModified, deleg);
+			this.onGroupAttributesModified -= deleg;
 		}
 
 		public override void AddGroupMembershipModifiedCallback(Gluon.OnGroupMembershipModifiedNotification deleg)
 		{
-			this.onGroupMembershipModified = (Gluon.OnGroupMembershipModifiedNotification)Delegate.Combine(this.onGroupMembershipModified, deleg);
+			this.onGroupMembershipModified += deleg;
 		}
 
 		public override void RemoveGroupMembershipModifiedCallback(Gluon.OnGroupMembershipModifiedNotification deleg)
 		{
-			this.onGroupMembershipModified = (Gluon.OnGroupMembershipModifiedNotification)Delegate.Remove(this.onGroupMembershipModified, deleg);
+			this.onGroupMembershipModified -= deleg;
 		}
 
 		public override void AddGroupStateModifiedCallback(Gluon.OnGroupStateModifiedNotification deleg)
 		{
-			this.onGroupStateModified = (Gluon.OnGroupStateModifiedNotification)Delegate.Combine(this.onGroupStateModified, deleg);
+			this.onGroupStateModified += deleg;
 		}
 
 		public override void RemoveGroupStateModifiedCallback(Gluon.OnGroupStateModifiedNotification deleg)
 		{
-			this.onGroupStateModified = (Gluon.OnGroupStateModifiedNotification)Delegate.Remove(this.onGroupStateModified, deleg);
+			this.onGroupStateModified -= deleg;
 		}
 
 		public override void AddMailMessageCallback(Gluon.OnMailMessageNotification deleg)
 		{
-			this.onMailMessage = (Gluon.OnMailMessageNotification)Delegate.Combine(this.onMailMessage, deleg);
+			this.onMailMessage += deleg;
 		}
 
 		public override void RemoveMailMessageCallback(Gluon.OnMailMessageNotification deleg)
 		{
-			this.onMailMessage = (Gluon.OnMailMessageNotification)Delegate.Remove(this.onMailMessage, deleg);
+			this.onMailMessage -= deleg;
 		}
 
 		private void OnNotification(object o)
 		{
 			if (o is CGSOnCustomGameServerNotification)
 			{
-				Gluon.OnCustomGameServerNotification onCustomGameServerNotification = this.onCustomGameServer;
-				if (onCustomGameServerNotification != null)
+				if (this.onCustomGameServer != null)
 				{
-					onCustomGameServerNotification((SystemSafeObject)((CGSOnCustomGameServerNotification)o).payload);
+					this.onCustomGameServer(((CGSOnCustomGameServerNotification)o).payload);
 				}
 				return;
 			}
 			if (o is CGSOnReceivePrivateMessageNotification)
 			{
-				Gluon.OnReceivePrivateMessageNotification onReceivePrivateMessageNotification = this.onReceivePrivateMessage;
-				if (onReceivePrivateMessageNotification == null)
+				if (this.onReceivePrivateMessage == null)
 				{
 					return;
 				}
-				onReceivePrivateMessageNotification((CGSOnReceivePrivateMessageNotification)o);
+				this.onReceivePrivateMessage((CGSOnReceivePrivateMessageNotification)o);
 				return;
 			}
 			else if (o is CGSOnReceiveRoomMessageNotification)
 			{
-				Gluon.OnReceiveRoomMessageNotification onReceiveRoomMessageNotification = this.onReceiveRoomMessage;
-				if (onReceiveRoomMessageNotification == null)
+				if (this.onReceiveRoomMessage == null)
 				{
 					return;
 				}
-				onReceiveRoomMessageNotification((CGSOnReceiveRoomMessageNotification)o);
+				this.onReceiveRoomMessage((CGSOnReceiveRoomMessageNotification)o);
 				return;
 			}
 			else if (o is CGSOnGroupAttributesModifiedNotification)
 			{
-				Gluon.OnGroupAttributesModifiedNotification onGroupAttributesModifiedNotification = this.onGroupAttributesModified;
-				if (onGroupAttributesModifiedNotification != null)
+				if (this.onGroupAttributesModified != null)
 				{
-					onGroupAttributesModifiedNotification((CGSOnGroupAttributesModifiedNotification)o);
+					this.onGroupAttributesModified((CGSOnGroupAttributesModifiedNotification)o);
 				}
 				return;
 			}
 			else if (o is CGSOnGroupMembershipModifiedNotification)
 			{
-				Gluon.OnGroupMembershipModifiedNotification onGroupMembershipModifiedNotification = this.onGroupMembershipModified;
-				if (onGroupMembershipModifiedNotification != null)
+				if (this.onGroupMembershipModified != null)
 				{
-					onGroupMembershipModifiedNotification((CGSOnGroupMembershipModifiedNotification)o);
+					this.onGroupMembershipModified((CGSOnGroupMembershipModifiedNotification)o);
 				}
 				return;
 			}
 			else if (o is CGSOnGroupStateModifiedNotification)
 			{
-				Gluon.OnGroupStateModifiedNotification onGroupStateModifiedNotification = this.onGroupStateModified;
-				if (onGroupStateModifiedNotification != null)
+				if (this.onGroupStateModified != null)
 				{
-					onGroupStateModifiedNotification((CGSOnGroupStateModifiedNotification)o);
+					this.onGroupStateModified((CGSOnGroupStateModifiedNotification)o);
 				}
 				return;
 			}
@@ -787,12 +777,11 @@ namespace zenmetor.Gluon
 					Gluon.Warning("onNotification: unhandled notification: " + o.ToString(), true);
 					return;
 				}
-				Gluon.OnMailMessageNotification onMailMessageNotification = this.onMailMessage;
-				if (onMailMessageNotification == null)
+				if (this.onMailMessage == null)
 				{
 					return;
 				}
-				onMailMessageNotification((CGSOnMailMessageNotification)o);
+				this.onMailMessage((CGSOnMailMessageNotification)o);
 				return;
 			}
 		}
