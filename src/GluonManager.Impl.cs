@@ -17,7 +17,7 @@ public partial class GluonManager
 	{
 	}
 
-	private void NewMailNotificatoin()
+	private void NewMailNotification()
 	{
 	}
 }

@@ -146,7 +146,7 @@ public partial class GluonManager : MonoBehaviour
 		_LoginStep = LOGIN_STEP.LS_GLUON_DOWNLOAD_GUILD_ID;
 		_gluonConnected = true;
 		_maibox = new Mailbox();
-		_maibox.SetMessageTypeHandler(MessageType.NOTIFICATION, NewMailNotificatoin);
+		_maibox.SetMessageTypeHandler(MessageType.NOTIFICATION, NewMailNotification);
 		_friends = new FriendManager(_maibox);
 		_friends.RefreshFriendsList();
 	}

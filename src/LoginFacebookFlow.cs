@@ -32,7 +32,7 @@ public class LoginFacebookFlow
 
 	public AuthPlayerInfo player;
 	public ErrorType error;
-	public PlayerInfoPersonalized fbPlayernfo;
+	public PlayerInfoPersonalized fbPlayerInfo;
 	public AuthPlayerInfo authPlayerInfo;
 	
 	

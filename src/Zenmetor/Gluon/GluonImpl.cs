@@ -358,7 +358,7 @@ namespace zenmetor.Gluon
 				}
 				else if (this.callersOnLoginFacebook != null)
 				{
-					this.callersOnLoginFacebook(this.loginFacebookFlow.error, this.loginFacebookFlow.fbPlayernfo, this.loginFacebookFlow.authPlayerInfo);
+					this.callersOnLoginFacebook(this.loginFacebookFlow.error, this.loginFacebookFlow.fbPlayerInfo, this.loginFacebookFlow.authPlayerInfo);
 				}
 			}, true);
 			this.authenticatePlayerFlow.StartFlow();
@@ -482,10 +482,10 @@ namespace zenmetor.Gluon
 		{
 			if (success)
 			{
-				this.callersOnRegisterFacebook(this.registerFacebookError, this.loginFacebookFlow.fbPlayernfo, new AuthPlayerInfo());
+				this.callersOnRegisterFacebook(this.registerFacebookError, this.loginFacebookFlow.fbPlayerInfo, new AuthPlayerInfo());
 				return;
 			}
-			this.callersOnRegisterFacebook(ErrorType.REGISTER_FACEBOOK_FAIL_DEVICE_LOGIN, this.loginFacebookFlow.fbPlayernfo, null);
+			this.callersOnRegisterFacebook(ErrorType.REGISTER_FACEBOOK_FAIL_DEVICE_LOGIN, this.loginFacebookFlow.fbPlayerInfo, null);
 		}
 
 		private void OnDisconnectedForLogoutFacebook()
