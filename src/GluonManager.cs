@@ -386,7 +386,7 @@ public partial class GluonManager : MonoBehaviour
 		AttributeIdentifier account_shared = new AttributeIdentifier();
 		account_shared._scope = Scope.const_SELF;
 		account_shared._namespace = "GLUON";
-		account_shared._name = "account_shared";
+		account_shared._name = GluonPlayerAttributes.ACCOUNT_SHARED;
 		getAttributesMessage._attributes.Add(account_shared);
 
 		AttributeIdentifier AttributeIdentifierId = new AttributeIdentifier();
@@ -472,11 +472,11 @@ public partial class GluonManager : MonoBehaviour
 		if (EarthWarManager.Instance._mageData.data.Length > 0)
 		{
 			// When mage data exists, the first entry's type is sent as MIXED_TEXT under
-			// latest_character, the same text as GluonPlayerAttributes.LATEST_CHAR_CLASS.
+			// GluonPlayerAttributes.LATEST_CHAR_CLASS.
 			AttributeValue av = new AttributeValue();
 			av._sValue = EarthWarManager.Instance._mageData.data[0].type.ToString();
             av._enumType = AttributeEnumType.MIXED_TEXT;
-			setAttributesMessage._attributes.Add(new PlayerAttribute("GLUON", "latest_character", av, false));
+			setAttributesMessage._attributes.Add(new PlayerAttribute("GLUON", GluonPlayerAttributes.LATEST_CHAR_CLASS, av, false));
 			
 		}
 		

@@ -57,7 +57,7 @@ namespace zenmetor.Gluon
         private bool disposed = false;
 
         // queue containing all events that have been dispatched on separate threads (thread safe)
-        private Queue<Event> qeueue;
+        private Queue<Event> eventQueue;
         private Socket socket;
         private DynamicObjectPool<byte[]> bufferPool;
         
@@ -107,7 +107,7 @@ namespace zenmetor.Gluon
         {
             // make sure we've initialized objects on the 
             // game thread (i.e. constructors were executed)
-            qeueue              = new Queue<Event>();
+            eventQueue          = new Queue<Event>();
             bufferPool          = new DynamicObjectPool<byte[]>();
             headerBuffer        = new byte[HeaderBufferSize];
             activeSendBuffers   = new List<ArraySegment<byte>>();
@@ -178,7 +178,7 @@ namespace zenmetor.Gluon
                 catch (System.ObjectDisposedException) { }
                 finally
                 {
-                    qeueue = null;
+                    eventQueue = null;
                     socket = null;
                     bufferPool = null;
                     messageSequenceId = 0;
@@ -198,7 +198,7 @@ namespace zenmetor.Gluon
 		protected void EnqueueEvent(Event evt)
 		{
 			// after Dispose nobody reads the queue, so late events from the socket threads are dropped
-			Queue<Event> queue = qeueue;
+			Queue<Event> queue = eventQueue;
 			if (queue == null)
 				return;
 			lock (queue)
@@ -290,7 +290,7 @@ namespace zenmetor.Gluon
                     headerBufferOffset += bytesRead;
 
 
-                    if (headerBufferOffset == 4)
+                    if (headerBufferOffset == HeaderBufferSize)
                     {
 
                         int messageLength =
@@ -554,11 +554,11 @@ namespace zenmetor.Gluon
                 while (!disposed)
                 {
                     Event evt;
-                    lock (qeueue)
+                    lock (eventQueue)
                     {
-                        if (qeueue.Count == 0)
+                        if (eventQueue.Count == 0)
                             break;
-                        evt = qeueue.Dequeue();
+                        evt = eventQueue.Dequeue();
                     }
                     evt.Process(this);
                 }

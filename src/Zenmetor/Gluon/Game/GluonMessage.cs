@@ -106,7 +106,7 @@ namespace zenmetor.Gluon.Game
 		public void Send()
 		{
 			Gluon.Print("Beginning gluon message " + this._request, false);
-			this.Send(7.5f);
+			this.Send(DEFAULT_TIMEOUT);
 		}
 
 		protected virtual void CompleteRequest()
