@@ -39,7 +39,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void B1_LoginThroughTheBackendStandIn()
+		public void LoginThroughTheBackendStandIn()
 		{
 			Server.Backend backend = GluonManagerTests.StartBackend();
 			try
@@ -68,7 +68,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void B4_PushedNotificationReachesTheCallbackUntilRemoved()
+		public void PushedNotificationReachesTheCallbackUntilRemoved()
 		{
 			Server.Backend backend = GluonManagerTests.StartBackend();
 			try
@@ -87,7 +87,7 @@ namespace Game.Tests
 				for (int i = 0; i < 50; i++) { PlayerLoop.Frame(); Thread.Sleep(10); }
 				Assert.Single(payloads);
 
-				// a message that cannot be read ends the connection, and the client is told (B6)
+				// a message that cannot be read ends the connection, and the client is told
 				backend.Push("dave", new System.Text.Json.Nodes.JsonObject { ["cls"] = "CGSOnCustomGameServerNotification", ["status"] = 5 });
 				RunUntil(() => !GluonClient.IsConnected());
 				Assert.False(GluonClient.IsConnected());
@@ -96,7 +96,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void B5_FreeNicknameAcceptedTakenOneRefused()
+		public void FreeNicknameAcceptedTakenOneRefused()
 		{
 			Server.Backend backend = GluonManagerTests.StartBackend();
 			try
@@ -122,7 +122,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void U2_ResponseReadsStatusHeadersAndBody()
+		public void ResponseReadsStatusHeadersAndBody()
 		{
 			HTTP.Response response = Read("HTTP/1.1 404 Not Found\r\nContent-Type: text/plain\r\nX-Twice: a\r\nX-Twice: b\r\nContent-Length: 5\r\n\r\nhello");
 			Assert.Equal(404, response.status);
@@ -132,7 +132,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void U2_ResponseWithoutReasonLowercaseHeadersOrChunksStillReadsItsBody()
+		public void ResponseWithoutReasonLowercaseHeadersOrChunksStillReadsItsBody()
 		{
 			HTTP.Response response = Read("HTTP/1.1 200\r\ncontent-length:2\r\n\r\nok");
 			Assert.Equal(200, response.status);

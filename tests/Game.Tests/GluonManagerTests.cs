@@ -37,7 +37,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void B1_InitializeWithoutLoginGluonSendsNothing()
+		public void InitializeWithoutLoginGluonSendsNothing()
 		{
 			Server.Backend backend = StartBackend();
 			try
@@ -54,7 +54,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void B2_B3_SavedAttributesAreStoredAndReadBack()
+		public void SavedAttributesAreStoredAndReadBack()
 		{
 			Server.Backend backend = StartBackend();
 			try
@@ -83,7 +83,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void B6_BanFromTheServerShowsTheDialogClearsTheLoginAndQuitsWhenPressed()
+		public void BanFromTheServerShowsTheDialogClearsTheLoginAndQuitsWhenPressed()
 		{
 			Server.Backend backend = StartBackend();
 			try
@@ -104,7 +104,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void B6_IdleCloseBlocksLoginResetWhileNotConnectedAnswersFalseAndALaterDisconnectIsNoLongerIdle()
+		public void IdleCloseBlocksLoginResetWhileNotConnectedAnswersFalseAndALaterDisconnectIsNoLongerIdle()
 		{
 			Server.Backend backend = StartBackend();
 			try
@@ -139,7 +139,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void B2_B3_BeforeLoginNothingIsSent()
+		public void BeforeLoginNothingIsSent()
 		{
 			PlayerLoop.Reset();
 			using LogCapture errors = new LogCapture(LogType.Error);
