@@ -6,7 +6,7 @@ namespace zenmetor.Gluon.Game
 
 		public void Send(DeleteAllGroupMemberAttributesMessage.OnResponse deleg)
 		{
-			this.Send(deleg, 7.5f);
+			this.Send(deleg, DEFAULT_TIMEOUT);
 		}
 
 		public void Send(DeleteAllGroupMemberAttributesMessage.OnResponse deleg, float timeout)

@@ -6,7 +6,7 @@ namespace zenmetor.Gluon.Game
 
 		public void Send(DeleteJoinGroupRequestMessage.OnResponse deleg)
 		{
-			this.Send(deleg, 7.5f);
+			this.Send(deleg, DEFAULT_TIMEOUT);
 		}
 
 		public void Send(DeleteJoinGroupRequestMessage.OnResponse deleg, float timeout)

@@ -8,7 +8,7 @@ namespace zenmetor.Gluon.Game
 
 		public void Send(GetQueuedItemsMessage.OnResponse deleg)
 		{
-			this.Send(deleg, 7.5f);
+			this.Send(deleg, DEFAULT_TIMEOUT);
 		}
 
 		public void Send(GetQueuedItemsMessage.OnResponse deleg, float timeout)
