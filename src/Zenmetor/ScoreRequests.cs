@@ -158,7 +158,7 @@ namespace Gluon
 		private long m_score;
 		private long m_rank;
 		private string m_nickname;
-		public RankedMatchmakingScore(string matchmakingId, string playerId, long score, long rank, string mickname)
+		public RankedMatchmakingScore(string matchmakingId, string playerId, long score, long rank, string nickname)
 		{
 		}
 		public RankedMatchmakingScore()

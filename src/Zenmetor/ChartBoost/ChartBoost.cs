@@ -45,7 +45,7 @@ namespace Zenmetor.ChartBoost {
         [DllImport(DLLIMPORT_NAME)]
         private static extern void ChartBoost_initialize(string appId, string appSignature,
             System.Action<string> dismissInterstitialCallback,
-            System.Action<string> cacheIterstitialCallback,
+            System.Action<string> cacheInterstitialCallback,
             System.Action<string,int> failToLoadInterstitialCallback,
            	System.Action<string> closeInterstitialCallback,
             System.Action dismissMoreAppsCallback,
@@ -74,14 +74,14 @@ namespace Zenmetor.ChartBoost {
 #else
         private static void ChartBoost_initialize(string appId, string appSignature,
             System.Action<string> dismissInterstitialCallback,
-            System.Action<string> cacheIterstitialCallback,
+            System.Action<string> cacheInterstitialCallback,
             System.Action<string,int> failToLoadInterstitialCallback,
             System.Action<string> closeInterstitialCallback,
             System.Action dismissMoreAppsCallback,
             System.Action cacheMoreAppsCallback,
             System.Action<int> failToLoadMoreAppsCallback,
             System.Action closeMoreAppsCallback) {
-            Native.ChartBoostService.Initialize(appId, dismissInterstitialCallback, cacheIterstitialCallback, failToLoadInterstitialCallback,
+            Native.ChartBoostService.Initialize(appId, dismissInterstitialCallback, cacheInterstitialCallback, failToLoadInterstitialCallback,
                 closeInterstitialCallback, dismissMoreAppsCallback, cacheMoreAppsCallback, failToLoadMoreAppsCallback, closeMoreAppsCallback);
         }
 

@@ -37,7 +37,7 @@ namespace Zenmetor.ChartBoost.Utils {
         IEnumerator ProcessRequest(ICacheRequest request) {
             yield return new WaitForSeconds(0f);
             float currentTime = GetCurrentTime();
-            while (!_frequencyLimiter.Reuqest(currentTime)) {
+            while (!_frequencyLimiter.Request(currentTime)) {
                 // over the limit: asked again in the next frame
                 yield return null;
                 currentTime = GetCurrentTime();

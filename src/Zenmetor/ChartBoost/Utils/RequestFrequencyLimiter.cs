@@ -25,7 +25,7 @@ namespace Zenmetor.ChartBoost.Utils {
         /// oldest time, and returns whether it did. Example with 10 and 300 and calls at times 0 to
         /// 9: a call at 10 is not recorded, while at 301 the time 0 is dropped and 301 is recorded.
         /// </summary>
-        public bool Reuqest(float currentTime) {
+        public bool Request(float currentTime) {
             while (true) {
                 bool isFirstRequest = _queue.Count == 0;
                 float lastRequestTime = isFirstRequest ? -1f : _queue.Peek();
