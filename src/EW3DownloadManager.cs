@@ -626,7 +626,7 @@ public class EW3DownloadManager : MonoBehaviour {
 
 			foreach (string key in languageData.Keys)
 			{
-				text.Add((string)key, (string)languageData[key]);
+				text.Add(key, (string)languageData[key]);
 			}
 			
 			Localize.loadLanguage(Localize.CurrentLanguage, text, true);
