@@ -35,7 +35,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void P1_ServerCheckAppliesEachPartOfTheReply()
+		public void ServerCheckAppliesEachPartOfTheReply()
 		{
 			Server.Backend backend = GluonManagerTests.StartBackend();
 			try
@@ -62,7 +62,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void P1_WrongEndpointNameKeepsDefaultForcedBundlesServeBothAndNoReplyFails()
+		public void WrongEndpointNameKeepsDefaultForcedBundlesServeBothAndNoReplyFails()
 		{
 			Server.Backend backend = GluonManagerTests.StartBackend();
 			try
@@ -82,7 +82,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void P1_AnnouncedMaintenanceShowsTheNoticeAtStartAndNoLoginBegins()
+		public void AnnouncedMaintenanceShowsTheNoticeAtStartAndNoLoginBegins()
 		{
 			Server.Backend backend = GluonManagerTests.StartBackend();
 			try
@@ -98,7 +98,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void P2_ServerSelectionAndIndexListKeptInPlayerPrefs()
+		public void ServerSelectionAndIndexListKeptInPlayerPrefs()
 		{
 			PlayerLoop.Reset();
 			EW3DownloadManager.SaveServerSelected(true);

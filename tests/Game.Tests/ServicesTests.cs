@@ -7,7 +7,7 @@ namespace Game.Tests
 	public class ServicesTests
 	{
 		[Fact]
-		public void P4_InterstitialCachedAfterTheFirstFramesThenShownOnce()
+		public void InterstitialCachedAfterTheFirstFramesThenShownOnce()
 		{
 			PlayerLoop.Reset();
 			using LogCapture logs = new LogCapture();
@@ -37,7 +37,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void P5_VideoAdFetchedThenShowStartsRewardsAndFinishes()
+		public void VideoAdFetchedThenShowStartsRewardsAndFinishes()
 		{
 			PlayerLoop.Reset();
 			List<string> events = new List<string>();
@@ -53,7 +53,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void P6_DeferredWallPostRunsAfterLoginAndARefusedLoginReportsFailed()
+		public void DeferredWallPostRunsAfterLoginAndARefusedLoginReportsFailed()
 		{
 			PlayerLoop.Reset();
 			Native.FacebookService.refuseLogin = false;
@@ -75,7 +75,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void P7_VersionButtonLogsTheAppVersion()
+		public void VersionButtonLogsTheAppVersion()
 		{
 			PlayerLoop.Reset();
 			using LogCapture logs = new LogCapture();
