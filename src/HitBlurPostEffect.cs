@@ -99,7 +99,7 @@ public class HitBlurPostEffect : PostEffect
         // Darken blur 
         int pass3Width = Screen.width / 8;
         int pass3Height = (int)(Screen.width / 8 / _settings.targetAR.x * _settings.targetAR.y);
-        _pass3Texture.realize(Screen.width / 8, pass3Height, 0, RenderTextureFormat.ARGB32, FilterMode.Bilinear, 0, false);
+        _pass3Texture.realize(pass3Width, pass3Height, 0, RenderTextureFormat.ARGB32, FilterMode.Bilinear, 0, false);
 
         // The fade only runs while the direction is non-zero; the small tolerance treats tiny
         // float residue as stopped.

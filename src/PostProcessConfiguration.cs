@@ -21,7 +21,7 @@ public partial class PostProcessConfiguration : MonoBehaviour
 		// HACK: We create a copy here to make Unity 3.1
 		// not to mess up with hard links to shared configuration
 		
-		PostEffectSettings[] settings = this.GetComponentsInChildren<PostEffectSettings>() as PostEffectSettings[];
+		PostEffectSettings[] settings = this.GetComponentsInChildren<PostEffectSettings>();
 		
 		foreach( PostEffectSettings setting in settings )
 		{

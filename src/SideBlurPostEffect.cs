@@ -84,7 +84,7 @@ public class SideBlurPostEffect : PostEffect
         // Darken blur 
         int pass3Width = Screen.width / 6;
         int pass3Height = (int)(Screen.width / 6 / (_settings.targetAR.x == 0 ? 1 : _settings.targetAR.x) * _settings.targetAR.y);
-        _pass3Texture.realize(Screen.width / 6, pass3Height, 0, RenderTextureFormat.ARGB32, FilterMode.Bilinear, 0, false);
+        _pass3Texture.realize(pass3Width, pass3Height, 0, RenderTextureFormat.ARGB32, FilterMode.Bilinear, 0, false);
     }
     
     /// <summary>
