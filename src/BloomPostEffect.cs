@@ -42,8 +42,8 @@ public partial class BloomPostEffect : PostEffect
 	{
 		Debug.Log("Destroy BloomPostEffect");
 		
-		PostProcessMaterials.DestoryMaterialIfLoaded(_bloomBlurMaterial);
-		PostProcessMaterials.DestoryMaterialIfLoaded(_brightnessMaterial);
+		PostProcessMaterials.DestroyMaterialIfLoaded(_bloomBlurMaterial);
+		PostProcessMaterials.DestroyMaterialIfLoaded(_brightnessMaterial);
 	}
     	
 	public override void Show()

@@ -46,8 +46,8 @@ public partial class DepthOfFieldPostEffect : PostEffect
 	{
 		Debug.Log("Destroy DepthOfFieldPostEffect");
 		
-		PostProcessMaterials.DestoryMaterialIfLoaded(_dofMaterial);
-		PostProcessMaterials.DestoryMaterialIfLoaded(_blurMaterial);
+		PostProcessMaterials.DestroyMaterialIfLoaded(_dofMaterial);
+		PostProcessMaterials.DestroyMaterialIfLoaded(_blurMaterial);
 	}
 
 
@@ -69,7 +69,7 @@ public partial class DepthOfFieldPostEffect : PostEffect
 	private void DepthOfFieldCopy( RenderTextureWrapper source, RenderTextureWrapper sourceDepth, RenderTextureWrapper destination )
 	{
 		if( sourceDepth != null )
-			sourceDepth.ApplyToMaterial( _dofMaterial, PostProcessManager.DEPTH_TEXURE_PARAM_NAME, PostProcessManager.DEPTH_TEXURE_PARAM_NAME + "_ST" );
+			sourceDepth.ApplyToMaterial( _dofMaterial, PostProcessManager.DEPTH_TEXTURE_PARAM_NAME, PostProcessManager.DEPTH_TEXTURE_PARAM_NAME + "_ST" );
 	
 		_dofMaterial.SetVector( "_focus", new Vector4( _settings.nearPlane, _settings.focusDistance, _settings.farPlane, 0.0f ) );
 		RenderTextureManager.Blit( source, destination, _dofMaterial, _visualize == Visualize.Enabled ? 0 : 1 );

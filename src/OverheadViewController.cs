@@ -73,7 +73,7 @@ public class OverheadViewController : IgnoreTimeScale
 
     private int _currentRegion;
 
-    private int _previosRegion;
+    private int _previousRegion;
 
     private float _switchRegionTime;
 

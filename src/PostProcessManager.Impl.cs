@@ -3,8 +3,8 @@ using UnityEngine;
 
 public partial class PostProcessManager
 {
-	public static readonly string SCREEN_TEXURE_PARAM_NAME = "_MainTex";
-	public static readonly string DEPTH_TEXURE_PARAM_NAME = "_DepthTex";
+	public static readonly string SCREEN_TEXTURE_PARAM_NAME = "_MainTex";
+	public static readonly string DEPTH_TEXTURE_PARAM_NAME = "_DepthTex";
 
 	public bool IsMultiSampleEnabled;
 

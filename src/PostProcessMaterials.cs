@@ -30,7 +30,7 @@ public static class PostProcessMaterials
 		get { return Load(ref _depthOfCopyMaterial, "Helios/Post Effect/Depth Of Field Copy"); }
 	}
 
-	public static void DestoryMaterialIfLoaded(Material material)
+	public static void DestroyMaterialIfLoaded(Material material)
 	{
 		if (material != null)
 		{

@@ -76,7 +76,7 @@ public class RenderTextureManager
     
 	public static void DrawMeshNow( RenderTextureWrapper src, RenderTextureWrapper dst, Mesh mesh, Material mat, int materialPassIdx, Matrix4x4 transformMatrix )
 	{
-		src.ApplyToMaterial( mat, PostProcessManager.SCREEN_TEXURE_PARAM_NAME, PostProcessManager.SCREEN_TEXURE_PARAM_NAME + "_ST" );
+		src.ApplyToMaterial( mat, PostProcessManager.SCREEN_TEXTURE_PARAM_NAME, PostProcessManager.SCREEN_TEXTURE_PARAM_NAME + "_ST" );
 		
 		dst.SetAsDestination();
 		
@@ -137,7 +137,7 @@ public class RenderTextureManager
     
 	public static void Blit( RenderTextureWrapper src, RenderTextureWrapper dst, Material mat, int materialPassIdx )
 	{
-		src.ApplyToMaterial( mat, PostProcessManager.SCREEN_TEXURE_PARAM_NAME, PostProcessManager.SCREEN_TEXURE_PARAM_NAME + "_ST" );
+		src.ApplyToMaterial( mat, PostProcessManager.SCREEN_TEXTURE_PARAM_NAME, PostProcessManager.SCREEN_TEXTURE_PARAM_NAME + "_ST" );
 		
 		// NOTE: glBindFrameBufferEXT
 		dst.SetAsDestination();

@@ -48,7 +48,7 @@ public partial class RenderTextureWrapper
 
 	public void drawTo(RenderTextureWrapper destination)
 	{
-		ApplyToGlobal(PostProcessManager.SCREEN_TEXURE_PARAM_NAME, PostProcessManager.SCREEN_TEXURE_PARAM_NAME + "_ST");
+		ApplyToGlobal(PostProcessManager.SCREEN_TEXTURE_PARAM_NAME, PostProcessManager.SCREEN_TEXTURE_PARAM_NAME + "_ST");
 		destination.SetAsDestination();
 		RenderTextureManager.DrawScreenQuad();
 	}

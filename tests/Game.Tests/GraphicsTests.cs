@@ -33,7 +33,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void G1_CameraPostProcessingRunsThePassesAndComposes()
+		public void CameraPostProcessingRunsThePassesAndComposes()
 		{
 			PostProcessManager manager = BootCamera();
 			Assert.True(DrawnInto(270, 151) && DrawnInto(135, 75) && DrawnInto(180, 101));
@@ -66,16 +66,16 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void G2_ScreenSizeChangeRebuildsTheScreenAndDepthTargets()
+		public void ScreenSizeChangeRebuildsTheScreenAndDepthTargets()
 		{
 			BootCamera();
-			RenderTexture before = (RenderTexture)Compose().GetTexture(PostProcessManager.SCREEN_TEXURE_PARAM_NAME);
+			RenderTexture before = (RenderTexture)Compose().GetTexture(PostProcessManager.SCREEN_TEXTURE_PARAM_NAME);
 			Assert.Equal(1080, before.width);
-			RenderTexture depth = (RenderTexture)Graphics.passCalls.Find(p => p.Key.HasProperty(PostProcessManager.DEPTH_TEXURE_PARAM_NAME)).Key.GetTexture(PostProcessManager.DEPTH_TEXURE_PARAM_NAME);
+			RenderTexture depth = (RenderTexture)Graphics.passCalls.Find(p => p.Key.HasProperty(PostProcessManager.DEPTH_TEXTURE_PARAM_NAME)).Key.GetTexture(PostProcessManager.DEPTH_TEXTURE_PARAM_NAME);
 			Assert.True(depth.IsCreated());
 			Screen.SetResolution(800, 450, false);
 			Frames(2);
-			RenderTexture after = (RenderTexture)Compose().GetTexture(PostProcessManager.SCREEN_TEXURE_PARAM_NAME);
+			RenderTexture after = (RenderTexture)Compose().GetTexture(PostProcessManager.SCREEN_TEXTURE_PARAM_NAME);
 			Assert.Equal(800, after.width);
 			Assert.Equal(450, after.height);
 			Assert.False(before.IsCreated() || depth.IsCreated());
