@@ -28,7 +28,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void G3_IconRenderedIntoTheTextureWithTheReplacementShader()
+		public void IconRenderedIntoTheTextureWithTheReplacementShader()
 		{
 			PlayerLoop.Reset();
 			Camera camera = new GameObject("icon camera").AddComponent<Camera>();
@@ -42,7 +42,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void G4_LightsBoundIntoCharacterMaterialsThatHaveTheProperties()
+		public void LightsBoundIntoCharacterMaterialsThatHaveTheProperties()
 		{
 			PlayerLoop.Reset();
 			CharPartSet.Instance.GetMaterialLibrary().Clear();
@@ -82,7 +82,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void G5_BillboardMirrorsTowardTheCameraTintsAndGoesAtLowEffectLevel()
+		public void BillboardMirrorsTowardTheCameraTintsAndGoesAtLowEffectLevel()
 		{
 			PlayerLoop.Reset();
 			PlayerPrefs.DeleteKey("DisplayEffectLevel");
@@ -107,7 +107,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void G6_EffectSequencesShowTheirObjectsStepByStep()
+		public void EffectSequencesShowTheirObjectsStepByStep()
 		{
 			PlayerLoop.Reset();
 			ParticleSystem spark = new GameObject("spark").AddComponent<ParticleSystem>();
@@ -149,7 +149,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void G7_StateBoolRaisedThenClearedOnceTheAnimatorIsThere()
+		public void StateBoolRaisedThenClearedOnceTheAnimatorIsThere()
 		{
 			PlayerLoop.Reset();
 			Animator animator = new GameObject("hero").AddComponent<Animator>();
@@ -169,7 +169,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void G8_RecordCollectedAndSentToTheDiagnosticsEndpoint()
+		public void RecordCollectedAndSentToTheDiagnosticsEndpoint()
 		{
 			PlayerLoop.Reset();
 			Server.Backend backend = GluonManagerTests.StartBackend();
