@@ -6,18 +6,18 @@ public class JoystickTest : MonoBehaviour
 
     public Transform _joystickTransform;
 
-    private Camera _Carema;
+    private Camera _camera;
 
     private void Start()
     {
-        this._Carema = UICamera.mainCamera;
+        this._camera = UICamera.mainCamera;
     }
 
     private void OnPress(bool isDown)
     {
         if (isDown)
         {
-            Vector3 curPos = this._Carema.ScreenToWorldPoint(UICamera.lastTouchPosition);
+            Vector3 curPos = this._camera.ScreenToWorldPoint(UICamera.lastTouchPosition);
             this._joystick.transform.position = curPos;
         }
     }

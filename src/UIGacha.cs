@@ -56,7 +56,7 @@ public class UIGacha : MonoBehaviour
 
 	private List<GachaItem> _dataList;
 
-	private int _animtionId;
+	private int _animationId;
 
 	public bool _isInTutorial;
 
@@ -146,7 +146,7 @@ public class UIGacha : MonoBehaviour
 	{
 	}
 
-	public void PlayScreenEffect(bool forword)
+	public void PlayScreenEffect(bool forward)
 	{
 	}
 

@@ -191,7 +191,7 @@ public class UIGachaHandler : MonoBehaviour, CGSCallback
 
 	private float _lastUpdateTime;
 
-	private bool _isOpneAll;
+	private bool _isOpenAll;
 
 	private bool _isInGacha;
 

@@ -43,7 +43,7 @@ public class UIGachaItem : MonoBehaviour
 	/// <summary>
 	/// The property name is used as it stands. Like MyUIGacha, it is set-only.
 	/// </summary>
-	public GachaItem MyCachaItem
+	public GachaItem MyGachaItem
 	{
 		set
 		{

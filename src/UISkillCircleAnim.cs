@@ -5,7 +5,7 @@ using System;
 using UnityEngine;
 
 public class UISkillCircleAnim : MonoBehaviour {
-	bool	_needDisactive;
+	bool	_needDeactivate;
 		
 	public Action onEndAnimation;
 	

@@ -40,7 +40,7 @@ public class UISurvivalMode : MonoBehaviour
 
     public string _energyUIPath;
     public Transform[] _energyUIParents;
-    private UILabel[] _energyCnts;
+    private UILabel[] _energyCounts;
     private UILabel[] _energyTimer;
     private UIImageButton[] _energyButton;
 
