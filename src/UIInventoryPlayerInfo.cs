@@ -28,7 +28,7 @@ public class UIInventoryPlayerInfo : MonoBehaviour {
 		
 		_level.text = playerInfo.level.ToString();
 		_xpTitle.text = ((int)playerInfo.xp).ToString()+ "/"+playerInfo.maxXp;
-		_xpBar.sliderValue = playerInfo.xp / (float)playerInfo.maxXp;
+		_xpBar.sliderValue = playerInfo.xp / playerInfo.maxXp;
 
 		_scoreValue.text = playerInfo.score.ToString ();
 		_maxScoreValue.text = playerInfo.maxScore.ToString ();
