@@ -34,7 +34,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void UI1_CellShowsTheItemAndATapHandsItToTheUpgradePanel()
+		public void CellShowsTheItemAndATapHandsItToTheUpgradePanel()
 		{
 			PlayerLoop.Reset();
 			UIInventory.itemSelected = null;
@@ -70,7 +70,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void UI2_RuneLabelsAndAnInsertAcceptedThenRefused()
+		public void RuneLabelsAndAnInsertAcceptedThenRefused()
 		{
 			Server.Backend backend = GluonManagerTests.StartBackend();
 			try
@@ -127,7 +127,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void UI3_PlayerInfoPanelFillsItsLabels()
+		public void PlayerInfoPanelFillsItsLabels()
 		{
 			PlayerLoop.Reset();
 			Localization.instance.values["PlayerClass.NoClass"] = "No class";
