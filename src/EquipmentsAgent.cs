@@ -62,7 +62,7 @@ public class EquipmentsAgent : EWObject, EWAgent
     /// <summary>
     /// 计算装备属性.
     /// </summary>
-    private void CalculatecData()
+    private void CalculateData()
     {
     }
 }
