@@ -165,9 +165,9 @@ namespace zenmetor.Gluon
 			GluonClient.Disconnect();
 		}
 
-		private void OnDisconnectedByClient(DisconnectReason dr, string description)
+		// The player is no longer logged in: the login state's listeners are told, and the player and the cached values are cleared
+		private void ClearLogin()
 		{
-			GluonClient.UnregisterSharedPropertyNotifications();
 			if (base.OnLoginStateChanged != null)
 			{
 				base.OnLoginStateChanged(false, false);
@@ -177,6 +177,12 @@ namespace zenmetor.Gluon
 				this.authenticatePlayerFlow.player = null;
 			}
 			this.ResetCachedValuesOnLogout();
+		}
+
+		private void OnDisconnectedByClient(DisconnectReason dr, string description)
+		{
+			GluonClient.UnregisterSharedPropertyNotifications();
+			this.ClearLogin();
 			if (this.onDisconnectedToClient != null)
 			{
 				this.onDisconnectedToClient(dr, description);
@@ -409,15 +415,7 @@ namespace zenmetor.Gluon
 		private void OnDisconnectedForLogout()
 		{
 			GluonClient.RemoveEventHandler(new GluonClient.DisconnectedDelegate(this.OnDisconnectedForLogout));
-			if (base.OnLoginStateChanged != null)
-			{
-				base.OnLoginStateChanged(false, false);
-			}
-			if (this.authenticatePlayerFlow != null)
-			{
-				this.authenticatePlayerFlow.player = null;
-			}
-			this.ResetCachedValuesOnLogout();
+			this.ClearLogin();
 			if (this.callersOnLogout != null)
 			{
 				this.callersOnLogout(true);
@@ -491,15 +489,7 @@ namespace zenmetor.Gluon
 		private void OnDisconnectedForLogoutFacebook()
 		{
 			GluonClient.RemoveEventHandler(new GluonClient.DisconnectedDelegate(this.OnDisconnectedForLogoutFacebook));
-			if (base.OnLoginStateChanged != null)
-			{
-				base.OnLoginStateChanged(false, false);
-			}
-			if (this.authenticatePlayerFlow != null)
-			{
-				this.authenticatePlayerFlow.player = null;
-			}
-			this.ResetCachedValuesOnLogout();
+			this.ClearLogin();
 			if (this.onLogoutFacebookInternal != null)
 			{
 				this.onLogoutFacebookInternal(true);
@@ -580,15 +570,7 @@ namespace zenmetor.Gluon
 		private void OnDisconnectedForLogoutEmail()
 		{
 			GluonClient.RemoveEventHandler(new GluonClient.DisconnectedDelegate(this.OnDisconnectedForLogoutEmail));
-			if (base.OnLoginStateChanged != null)
-			{
-				base.OnLoginStateChanged(false, false);
-			}
-			if (this.authenticatePlayerFlow != null)
-			{
-				this.authenticatePlayerFlow.player = null;
-			}
-			this.ResetCachedValuesOnLogout();
+			this.ClearLogin();
 			if (this.onLogoutEmailInternal != null)
 			{
 				this.onLogoutEmailInternal(true);
