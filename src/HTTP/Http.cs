@@ -155,15 +155,7 @@ namespace HTTP
 			} 
 			if (bytesToread > 0) {
 				using (MemoryStream body = new MemoryStream()) {
-					byte [] buffer = new byte[Math.Min(bytesToread, 8192)];
-					int remainingBytes = bytesToread;
-					while (remainingBytes > 0) {
-						int bytesRead = stream.Read (buffer, 0, Math.Min(buffer.Length, remainingBytes));
-						if(bytesRead == 0)
-							break;
-						body.Write(buffer, 0, bytesRead);
-						remainingBytes = remainingBytes - bytesRead;
-					}
+					ReadBody(stream, body, bytesToread);
 					bytes = body.ToArray();
 				}
 			}
@@ -172,12 +164,7 @@ namespace HTTP
 				using (MemoryStream body = new MemoryStream()) {
 					int chunkSize;
 					while (int.TryParse(Encoding.ASCII.GetString(NextLine(stream).ToArray()).Split(';')[0], NumberStyles.HexNumber, null, out chunkSize) && chunkSize > 0) {
-						byte [] buffer = new byte[chunkSize];
-						int bytesRead, remainingBytes = chunkSize;
-						while (remainingBytes > 0 && (bytesRead = stream.Read(buffer, 0, remainingBytes)) > 0) {
-							body.Write(buffer, 0, bytesRead);
-							remainingBytes = remainingBytes - bytesRead;
-						}
+						ReadBody(stream, body, chunkSize);
 						NextLine(stream);
 					}
 					bytes = body.ToArray();
@@ -186,6 +173,20 @@ namespace HTTP
 		}
 		#endregion
 		#endregion
+
+		// Copies count bytes of the stream into body, or fewer when the stream ends first
+		private static void ReadBody(Stream stream, MemoryStream body, int count)
+		{
+			byte [] buffer = new byte[Math.Min(count, 8192)];
+			int remainingBytes = count;
+			while (remainingBytes > 0) {
+				int bytesRead = stream.Read (buffer, 0, Math.Min(buffer.Length, remainingBytes));
+				if(bytesRead == 0)
+					break;
+				body.Write(buffer, 0, bytesRead);
+				remainingBytes = remainingBytes - bytesRead;
+			}
+		}
 
 		private static MemoryStream NextLine(Stream fromStream)
 		{
